@@ -1,0 +1,55 @@
+using TelbeZa.DataModel.Enities;
+using TelbeZa.ServiceBLL.Common.TaskEntity;
+
+namespace TelbeZa.ServiceBLL.TransEntity.BaseTrans {
+    /// <summary>
+    /// 下跌止盈事务
+    /// </summary>
+    public class ProfitDownTrans : ProfitTrans {
+
+        /// <summary>
+        /// Two phases: first the price must fall below OriginalPrice, then it fires on a rebound of
+        /// TurningRange percent from the low.
+        /// </summary>
+        public override bool CheckTrans(double currentPrice) {
+            // 在原价为0的时，会检测到运行，程序会因为未刷新到新价而出问题
+            if (OriginalPrice == 0)
+                return false;
+            // 完成则返回
+            if (isMeet)
+                return true;
+            // 已经满足条件后，条件完全包含未满足条件
+            if (isMeetCondition) {
+                if (rearchPrice == 0 || rearchPrice > currentPrice) {
+                    rearchPrice = currentPrice;
+                }
+                // Example: low 8.00, TurningRange 5 fires at 8.40 or higher; with IsBack it also
+                // fires once the price returns above OriginalPrice.
+                if (TurningRange != 0
+                    && currentPrice >= (this.rearchPrice * (1 + TurningRange / 100)).DecimalLen(2)) {
+                    FininishTrans(currentPrice);
+                } else if (IsBack && currentPrice > OriginalPrice) {
+                    FininishTrans(currentPrice);
+                }
+            } else {
+                // 未满足条件时，不为回调且比原始价低，或为分时，则设置条件满足
+                if ((!IsBack && currentPrice < OriginalPrice) || IsTimeDivision) {
+                    isMeetCondition = true;
+                    if (rearchPrice == 0 || rearchPrice > currentPrice) {
+                        rearchPrice = currentPrice;
+                    }
+                    if (!IsBack && TurningRange == 0 && currentPrice < OriginalPrice) {
+                        FininishTrans(currentPrice);
+                    }
+                } else if (IsBack && currentPrice <= OriginalPrice) {
+                    // 比原价低则刷新最低价
+                    isMeetCondition = true;
+                    if (rearchPrice == 0 || rearchPrice > currentPrice) {
+                        rearchPrice = currentPrice;
+                    }
+                }
+            }
+            return isMeet;
+        }
+    }
+}
