@@ -1,5 +1,6 @@
 using TelbeZa.DataModel.Enum;
 using TelbeZa.ServiceBLL.TransEntity.BaseTrans;
+using TelbeZa.ServiceBLL.Task.LowBuyHightSellTask;
 
 namespace TelbeZa.ServiceBLL.Task.BaseTask
 {

@@ -2,6 +2,7 @@ using System;
 
 using TelbeZa.DataModel.Enities;
 using TelbeZa.DataModel.Enum;
+using TelbeZa.ServiceBLL.Task.BaseTask;
 
 namespace TelbeZa.ServiceBLL.Task.LowBuyHightSellTask
 {

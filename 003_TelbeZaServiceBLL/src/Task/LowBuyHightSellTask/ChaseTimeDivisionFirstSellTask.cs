@@ -1,5 +1,6 @@
 using TelbeZa.DataModel.Enum;
 using System;
+using TelbeZa.ServiceBLL.Task.BaseTask;
 
 namespace TelbeZa.ServiceBLL.Task.LowBuyHightSellTask
 {

@@ -4,6 +4,7 @@ using TelbeZa.DataModel.Enities;
 using TelbeZa.DataModel.Enum;
 
 using TelbeZa.ServiceBLL.TransEntity.WarehouseTrans;
+using TelbeZa.ServiceBLL.Task.BaseTask;
 
 namespace TelbeZa.ServiceBLL.Task.LowBuyHightSellTask
 {

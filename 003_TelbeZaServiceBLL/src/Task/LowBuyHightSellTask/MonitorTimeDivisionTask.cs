@@ -3,6 +3,7 @@ using System.Xml;
 
 using TelbeZa.DataModel.Enities;
 using TelbeZa.DataModel.Enum;
+using TelbeZa.ServiceBLL.Task.BaseTask;
 
 namespace TelbeZa.ServiceBLL.Task.LowBuyHightSellTask
 {
