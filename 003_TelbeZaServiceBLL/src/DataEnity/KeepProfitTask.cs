@@ -140,8 +140,6 @@ namespace TelbeZa.ServiceBLL.DataEnity
 
         public override void WriteXml(XmlWriter writer)
         {
-            writer.WriteStartElement("KeepProfitTask");
-            writer.WriteAttributeString("type", GetType().FullName);
             base.WriteXml(writer);
             writer.WriteAttributeString("UpRange1", UpRange1.ToString());
             writer.WriteAttributeString("UpRange2", UpRange2.ToString());
@@ -154,7 +152,6 @@ namespace TelbeZa.ServiceBLL.DataEnity
             writer.WriteAttributeString("upPrice1", upPrice1.ToString());
             writer.WriteAttributeString("upPrice2", upPrice2.ToString());
             writer.WriteAttributeString("bMeetCondition", bMeetCondition.ToString());
-            writer.WriteEndElement();
         }
 
         /// <summary>

@@ -544,7 +544,12 @@ namespace TelbeZa.ServiceBLL.TransEntity
                 {
                     WebServiceManager.Instance.SendMsg(GlobalSettingManager.Instance.Weixin, logInfo);
                 }
-                RecordManager.WriteRecord(logInfo);
+                RecordManager.WriteRecord(RecordManager.GetRecordString(new TransactionRecord
+                {
+                    StockCode = StockCode, StockName = StockName, TransType = transType, TransTime = DateTime.Now,
+                    MeetPrice = LastTransPrice, TransPrice = price, StockQuantity = quantity,
+                    TransStatus = status ? "已成功" : "已失败", FailReason = reason
+                }));
             }
             catch (Exception)
             {
@@ -691,7 +696,7 @@ namespace TelbeZa.ServiceBLL.TransEntity
             writer.WriteAttributeString("StockPrice", StockPrice.ToString());
             writer.WriteAttributeString("ResultState", ResultState.ToString());
 
-            // ReadXml does not read Type. It is written only for whoever reads the saved file.
+            // ReadXml does not read Type. TaskManager.LoadTask reads it to create the task class.
             writer.WriteAttributeString("Type", this.GetType().ToString());
             writer.WriteAttributeString("BuyPricePolicy", BuyPricePolicy.ToString());
             writer.WriteAttributeString("SellPricePolicy", SellPricePolicy.ToString());
