@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using TelbeZa.DataModel.Entity.ViewModel;
 using TelbeZa.DataModel.Interfaces;
 using TelbeZa.ServiceBLL.Bo.BatchStockBo;
 using TelbeZa.ServiceBLL.Task.BatchStock;

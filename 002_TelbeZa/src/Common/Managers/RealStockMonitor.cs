@@ -70,7 +70,7 @@ namespace TelbeZa.Common.Managers
                     var stocks = new List<StockEnitity>();
                     try
                     {
-                        using (var stream = client.OpenRead("http://hq.sinajs.cn/list=" + _code))
+                        using (var stream = client.OpenRead(System.Configuration.ConfigurationManager.AppSettings["QuoteServiceUrl"] + _code))
                         {
                             using (var reader = new System.IO.StreamReader(stream, System.Text.Encoding.GetEncoding("GB2312")))
                             {
@@ -218,7 +218,7 @@ namespace TelbeZa.Common.Managers
                 code = GetStockCode(code);
 
                 WebClient c = new WebClient();
-                using (var stream = c.OpenRead("http://hq.sinajs.cn/list=" + code))
+                using (var stream = c.OpenRead(System.Configuration.ConfigurationManager.AppSettings["QuoteServiceUrl"] + code))
                 {
                     using (var reader = new System.IO.StreamReader(stream, System.Text.Encoding.GetEncoding("GB2312")))
                     {

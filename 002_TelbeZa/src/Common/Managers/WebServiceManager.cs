@@ -23,7 +23,7 @@ namespace TelbeZa.Common.Managers
             }
         }
 
-        private string url = "http://192.168.101.27:1558/api";
+        private string url = System.Configuration.ConfigurationManager.AppSettings["WebServiceUrl"];
 
         public string VerifyAuthorCode(int productNO, string pcCode)
         {

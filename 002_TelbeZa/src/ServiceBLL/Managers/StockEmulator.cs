@@ -1,5 +1,4 @@
 using TelbeZa.DataModel.Enities;
-using TelbeZa.DataModel.Types;
 using TelbeZa.ServiceBLL.Interface;
 using System;
 using System.Collections.Generic;

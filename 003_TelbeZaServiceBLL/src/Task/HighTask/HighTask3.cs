@@ -1,14 +1,11 @@
 using System.Threading.Tasks;
-using TelbeZa.DataModel.Entitys;
 using TelbeZa.DataModel.Enum;
 using TelbeZa.DataModel.Enities;
 using TelbeZa.Common;
-using TelbeZa.DataModel.Entitys.BaseClass;
 using TelbeZa.ServiceBLL.Task.BaseTask;
 using TelbeZa.ServiceBLL.TransEntity.BaseTrans;
 using TelbeZa.TradeHelper;
 using TelbeZa.ServiceBLL.Utilities;
-using TelbeZa.DataModel.Entitys.Trade;
 
 namespace TelbeZa.ServiceBLL.Task.HighTask
 {

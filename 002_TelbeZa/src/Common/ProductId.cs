@@ -1,0 +1,10 @@
+namespace TelbeZa.Common
+{
+    /// <summary>
+    /// Product number sent to the licence service.
+    /// </summary>
+    public enum ProductId
+    {
+        TelbeZa = 1
+    }
+}
