@@ -5,7 +5,6 @@ using TelbeZa.Common;
 using TelbeZa.ServiceBLL.Task.BaseTask;
 using TelbeZa.ServiceBLL.TransEntity.BaseTrans;
 using TelbeZa.TradeHelper;
-using TelbeZa.ServiceBLL.Utilities;
 
 namespace TelbeZa.ServiceBLL.Task.HighTask
 {

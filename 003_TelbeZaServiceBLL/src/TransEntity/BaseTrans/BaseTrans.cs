@@ -1,6 +1,5 @@
 using TelbeZa.Common;
 using TelbeZa.DataModel.Enities;
-using TelbeZa.ServiceBLL.Common.TaskEntity;
 using System;
 using System.Xml;
 

@@ -1,5 +1,4 @@
 using TelbeZa.DataModel.Enities;
-using TelbeZa.ServiceBLL.Common.TaskEntity;
 using System;
 
 namespace TelbeZa.ServiceBLL.TransEntity.BaseTrans {

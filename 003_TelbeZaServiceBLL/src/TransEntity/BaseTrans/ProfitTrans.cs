@@ -1,4 +1,3 @@
-using TelbeZa.ServiceBLL.Common.TaskEntity;
 using System;
 using System.Xml;
 

@@ -1,5 +1,4 @@
 using TelbeZa.DataModel.Enities;
-using TelbeZa.ServiceBLL.Common.TaskEntity;
 
 namespace TelbeZa.ServiceBLL.TransEntity.BaseTrans {
     /// <summary>
