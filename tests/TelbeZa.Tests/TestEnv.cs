@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+
+namespace TelbeZa.Tests
+{
+    /// <summary>
+    /// Empties the test run's home folder (Documents under Mono; test.runsettings sets HOME) and gives the
+    /// run its own Order.dll stand-in log, before any manager touches them.
+    /// </summary>
+    public static class TestEnv
+    {
+        public static readonly string Home;
+        public static readonly string OrderLog;
+
+        static TestEnv()
+        {
+            Home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            if (Directory.Exists(Home)) Directory.Delete(Home, true);
+            Directory.CreateDirectory(Home);
+            OrderLog = Path.Combine(Home, "Order.log");
+            Environment.SetEnvironmentVariable("ORDER_STUB_LOG", OrderLog);
+        }
+
+        public static void Init()
+        {
+        }
+
+        /// <summary>The orders the Order.dll stand-in has logged so far.</summary>
+        public static string[] Orders()
+        {
+            return File.Exists(OrderLog) ? File.ReadAllLines(OrderLog) : new string[0];
+        }
+    }
+}
