@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
+using TelbeZa.Common.Managers;
+using TelbeZa.DataModel.Enities;
 
 namespace TelbeZa.Tests
 {
@@ -29,6 +32,23 @@ namespace TelbeZa.Tests
         public static string[] Orders()
         {
             return File.Exists(OrderLog) ? File.ReadAllLines(OrderLog) : new string[0];
+        }
+    
+        /// <summary>
+        /// Hands quotes to TaskManager as the quote feed does. Its BeginInvoke needs an open form and a
+        /// pumped message loop, so the first call shows a small form and each call pumps the loop.
+        /// </summary>
+        public static void Feed(params StockEnitity[] quotes)
+        {
+            if (Application.OpenForms.Count == 0)
+            {
+                new Form { ShowInTaskbar = false, Text = "quote host" }.Show();
+            }
+            TaskManager.Instance.InvokeHandler(quotes);
+            for (int i = 0; i < 5; i++)
+            {
+                Application.DoEvents();
+            }
         }
     }
 }
