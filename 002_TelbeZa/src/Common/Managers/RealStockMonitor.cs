@@ -96,7 +96,7 @@ namespace TelbeZa.Common.Managers
                                     // percent; for these the market prefix stays in StockCode.
                                     if (stockDetail.Length <= 6)
                                     {
-                                        stockEnitity.StockCode = stock[0].Replace("var hq_str_", "");
+                                        stockEnitity.StockCode = stock[0].Replace("var hq_str_", "").TrimEnd('=');
                                         stockEnitity.CurrentPrice = Convert.ToDouble(stockDetail[1]);
                                         stockEnitity.UpTotal = Convert.ToDouble(stockDetail[2]);
                                         stockEnitity.UpPercent = Convert.ToDouble(stockDetail[3]);
@@ -105,7 +105,7 @@ namespace TelbeZa.Common.Managers
                                     {
                                         // Full records drop the "sh"/"sz" prefix so StockCode
                                         // matches the bare codes handlers registered with.
-                                        stockEnitity.StockCode = stock[0].Replace("var hq_str_", "").Replace("sh", "").Replace("sz", "");
+                                        stockEnitity.StockCode = stock[0].Replace("var hq_str_", "").TrimEnd('=').Replace("sh", "").Replace("sz", "");
                                         stockEnitity.OpenPrice = Convert.ToDouble(stockDetail[1]);
                                         stockEnitity.ClosePrice = Convert.ToDouble(stockDetail[2]);
                                         stockEnitity.CurrentPrice = Convert.ToDouble(stockDetail[3]);
@@ -232,21 +232,21 @@ namespace TelbeZa.Common.Managers
                             string[] stockDetail = stock[1].Split(',');
                             // Unlike the polled quotes, IsExperience is not set here.
                             StockEnitity stockEnitity = new StockEnitity() { IsEmulator = false };
-                            stockEnitity.StockCode = stock[0].Replace("var hq_str_", "");
+                            stockEnitity.StockCode = stock[0].Replace("var hq_str_", "").TrimEnd('=');
                             stockEnitity.StockName = stockDetail[0];
                             // The first entry with only a name field is skipped and the next one
                             // is tried.
                             if (stockDetail.Length == 1) continue;
                             if (stockDetail.Length <= 6)
                             {
-                                stockEnitity.StockCode = stock[0].Replace("var hq_str_", "");
+                                stockEnitity.StockCode = stock[0].Replace("var hq_str_", "").TrimEnd('=');
                                 stockEnitity.CurrentPrice = Convert.ToDouble(stockDetail[1]);
                                 stockEnitity.UpTotal = Convert.ToDouble(stockDetail[2]);
                                 stockEnitity.UpPercent = Convert.ToDouble(stockDetail[3]);
                             }
                             else
                             {
-                                stockEnitity.StockCode = stock[0].Replace("var hq_str_", "").Replace("sh", "").Replace("sz", "");
+                                stockEnitity.StockCode = stock[0].Replace("var hq_str_", "").TrimEnd('=').Replace("sh", "").Replace("sz", "");
                                 stockEnitity.OpenPrice = Convert.ToDouble(stockDetail[1]);
                                 stockEnitity.ClosePrice = Convert.ToDouble(stockDetail[2]);
                                 stockEnitity.CurrentPrice = Convert.ToDouble(stockDetail[3]);
