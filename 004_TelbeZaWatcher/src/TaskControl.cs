@@ -82,7 +82,7 @@ namespace TelbeZa.Watcher
         }
         protected virtual void ReadChildTask(Control ctrl, ITask task)
         {
-            Object value = GetPropertyValue(task, ctrl.Name.Replace("txt", "").Replace("cbEx", "").Replace("cb", "").Replace("mi", "").Replace("chk", ""));
+            Object value = GetPropertyValue(task, ctrl.Name.Replace("txt", "").Replace("cbEx", "").Replace("cb", "").Replace("mi", "").Replace("chk", "").Replace("di", "").Replace("cmb", ""));
             if (ctrl is TextBox)
             {
                 TextBox txt = ctrl as TextBox;
@@ -230,7 +230,7 @@ namespace TelbeZa.Watcher
                 value = ((ComboItem)cb.SelectedItem).Value;
             }
 
-            SetPropertyValue(task, ctrl.Name.Replace("txt", "").Replace("cbEx", "").Replace("cb", "").Replace("mi", "").Replace("chk", ""), value);
+            SetPropertyValue(task, ctrl.Name.Replace("txt", "").Replace("cbEx", "").Replace("cb", "").Replace("mi", "").Replace("chk", "").Replace("di", "").Replace("cmb", ""), value);
         }
 
         public virtual TelbeZa.DataModel.Interfaces.ITask GetTask()

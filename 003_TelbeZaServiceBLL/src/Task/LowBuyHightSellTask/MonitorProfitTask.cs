@@ -137,8 +137,7 @@ namespace TelbeZa.ServiceBLL.Task.LowBuyHightSellTask
 
             if (xmlNode.Attributes["RightRange"] != null)
             {
-                // Integer parse; a value with decimals throws here.
-                RightRange = Convert.ToInt32(xmlNode.Attributes["RightRange"].Value);
+                RightRange = Convert.ToDouble(xmlNode.Attributes["RightRange"].Value);
             }
 
             foreach (XmlNode item in xmlNode.ChildNodes)

@@ -167,9 +167,7 @@ namespace TelbeZa.ServiceBLL.Task.LowBuyHightSellTask
 
             if (xmlNode.Attributes["RightRange"] != null)
             {
-                // Parsed as an integer, so a fractional value saved from the double property fails
-                // to load here.
-                RightRange = Convert.ToInt32(xmlNode.Attributes["RightRange"].Value);
+                RightRange = Convert.ToDouble(xmlNode.Attributes["RightRange"].Value);
             }
 
             foreach (XmlNode item in xmlNode.ChildNodes)
