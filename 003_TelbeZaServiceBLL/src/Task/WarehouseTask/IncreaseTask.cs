@@ -299,6 +299,14 @@ namespace TelbeZa.ServiceBLL.Task.WarehouseTask
         protected List<ProfitTrans> sortedTrans;
 
         /// <summary>
+        /// The editor takes every amount of this task as a share count (数量), so buys go by shares.
+        /// </summary>
+        protected override bool FinishTrans(StockEnitity entity, double stockAmount)
+        {
+            return CheckBuyTransByStockAmount(entity, (int)stockAmount);
+        }
+
+        /// <summary>
         /// Returns true once a trigger has fired and the result state is set; false means nothing
         /// matched on this tick. Checks run base, then monitor, then profit levels, the reverse of
         /// the simple task's order for the last two.
