@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using TelbeZa.Common;
 using TelbeZa.Common.Devices;
-using TelbeZa.Common.IO;
 using TelbeZa.Common.Managers;
 using TelbeZa.DataModel.Enities;
 using TelbeZa.ServiceBLL;

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using TelbeZa.DataModel.Interfaces;
-using TelbeZa.ServiceBLL.Bo.BatchStockBo;
 using TelbeZa.ServiceBLL.Task.BatchStock;
-using TelbeZa.ServiceBLL.T;
 using TelbeZa.ServiceBLL.TransEntity;
 
 namespace TelbeZa.Watcher.UserControls

@@ -7,7 +7,6 @@ using TelbeZa.Common;
 using TelbeZa.ServiceBLL.Task.ProfessionTask;
 using TelbeZa.ServiceBLL.TransEntity;
 using TelbeZa.DataModel.Interfaces;
-using TelbeZa.Common.Module;
 
 namespace TelbeZa.Watcher.UserControls
 {

@@ -1,7 +1,5 @@
 using TelbeZa.Common;
 using TelbeZa.DataModel.Interfaces;
-using TelbeZa.ServiceBLL.ExtentionMethod;
-using TelbeZa.ServiceBLL.Provider;
 using TelbeZa.ServiceBLL.Task.ProfessionTask;
 using System;
 using System.Windows.Forms;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using TelbeZa.Common;
 using TelbeZa.DataModel.Interfaces;
 using TelbeZa.ServiceBLL;
-using TelbeZa.ServiceBLL.MultiPriceControls;
 using TelbeZa.ServiceBLL.Task.MultiPriceTask;
 using TelbeZa.TradeHelper;
 

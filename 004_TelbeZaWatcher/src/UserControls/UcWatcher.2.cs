@@ -219,15 +219,5 @@ namespace TelbeZa.Watcher.UserControls
 		{
 			new StockParameterForm().Show();
 		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && this.components != null)
-			{
-				this.components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

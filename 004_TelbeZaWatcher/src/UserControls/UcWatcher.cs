@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using TelbeZa.TradeHelper.Consts;
-using TelbeZa.TradeHelper.Managers.RS;
 
 namespace TelbeZa.Watcher.UserControls
 {
@@ -18,7 +17,6 @@ namespace TelbeZa.Watcher.UserControls
         private List<String> _stockCodes;
         WebBrowser wbStock = null;
         private StockEnitity _entity = null;
-        private System.ComponentModel.IContainer components = null;
         private DevComponents.DotNetBar.PanelEx plBody;
         private System.Windows.Forms.TableLayoutPanel tbMain;
         private DevComponents.DotNetBar.ButtonX btnRReset;
