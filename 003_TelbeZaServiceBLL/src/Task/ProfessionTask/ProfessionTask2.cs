@@ -290,17 +290,17 @@ namespace TelbeZa.ServiceBLL.Task.ProfessionTask
                                 // 11.00 with DownRange1 = 2 gives 10.78; their turning behaviour
                                 // is copied from the normal buy tiers.
                                 topBuyTrans1.OriginalPrice = Extended.DecimalLen(entity.CurrentPrice * (1 - DownRange1 / 100), 2);
-                                topBuyTrans1.TransAmount = topTrans.TransAmount;
+                                topBuyTrans1.TransAmount = topTrans1.TransAmount;
                                 topBuyTrans1.IsBack = buyTrans1.IsBack;
                                 topBuyTrans1.TurningRange = buyTrans1.TurningRange;
 
                                 topBuyTrans2.OriginalPrice = Extended.DecimalLen(entity.CurrentPrice * (1 - DownRange2 / 100), 2);
-                                topBuyTrans2.TransAmount = topTrans.TransAmount;
+                                topBuyTrans2.TransAmount = topTrans1.TransAmount;
                                 topBuyTrans2.IsBack = buyTrans2.IsBack;
                                 topBuyTrans2.TurningRange = buyTrans2.TurningRange;
 
                                 topBuyTrans3.OriginalPrice = Extended.DecimalLen(entity.CurrentPrice * (1 - DownRange3 / 100), 2);
-                                topBuyTrans3.TransAmount = topTrans.TransAmount;
+                                topBuyTrans3.TransAmount = topTrans1.TransAmount;
                                 topBuyTrans3.IsBack = buyTrans3.IsBack;
                                 topBuyTrans3.TurningRange = buyTrans3.TurningRange;
 
@@ -421,17 +421,17 @@ namespace TelbeZa.ServiceBLL.Task.ProfessionTask
                                 }
                                
                                 topBuyTrans1.OriginalPrice = Extended.DecimalLen(entity.CurrentPrice * (1 - DownRange1 / 100), 2);
-                                topBuyTrans1.TransAmount = topTrans.TransAmount;
+                                topBuyTrans1.TransAmount = topTrans1.TransAmount;
                                 topBuyTrans1.IsBack = buyTrans1.IsBack;
                                 topBuyTrans1.TurningRange = buyTrans1.TurningRange;
 
                                 topBuyTrans2.OriginalPrice = Extended.DecimalLen(entity.CurrentPrice * (1 - DownRange2 / 100), 2);
-                                topBuyTrans2.TransAmount = topTrans.TransAmount;
+                                topBuyTrans2.TransAmount = topTrans1.TransAmount;
                                 topBuyTrans2.IsBack = buyTrans2.IsBack;
                                 topBuyTrans2.TurningRange = buyTrans2.TurningRange;
 
                                 topBuyTrans3.OriginalPrice = Extended.DecimalLen(entity.CurrentPrice * (1 - DownRange3 / 100), 2);
-                                topBuyTrans3.TransAmount = topTrans.TransAmount;
+                                topBuyTrans3.TransAmount = topTrans1.TransAmount;
                                 topBuyTrans3.IsBack = buyTrans3.IsBack;
                                 topBuyTrans3.TurningRange = buyTrans3.TurningRange;
 
