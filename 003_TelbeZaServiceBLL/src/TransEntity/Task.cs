@@ -537,19 +537,18 @@ namespace TelbeZa.ServiceBLL.TransEntity
             {
                 string logInfo = string.Format("{0}-{1} 类型:{2} 时间:{3} 持仓价:{4} 成交价:{5} 数量:{6} 结果:{7} 原因说明:{8}",
                     StockCode, StockName, transType, DateTime.Now, LastTransPrice, price, quantity, status ? "已成功" : "已失败", reason);
-
-                // A message is sent only when a Weixin target is configured. The local record is
-                // always attempted.
-                if (!string.IsNullOrWhiteSpace(GlobalSettingManager.Instance.Weixin))
-                {
-                    WebServiceManager.Instance.SendMsg(GlobalSettingManager.Instance.Weixin, logInfo);
-                }
                 RecordManager.WriteRecord(RecordManager.GetRecordString(new TransactionRecord
                 {
                     StockCode = StockCode, StockName = StockName, TransType = transType, TransTime = DateTime.Now,
                     MeetPrice = LastTransPrice, TransPrice = price, StockQuantity = quantity,
                     TransStatus = status ? "已成功" : "已失败", FailReason = reason
                 }));
+                // The local record is kept first, so a failed message does not lose it. A message
+                // is sent only when a Weixin target is configured.
+                if (!string.IsNullOrWhiteSpace(GlobalSettingManager.Instance.Weixin))
+                {
+                    WebServiceManager.Instance.SendMsg(GlobalSettingManager.Instance.Weixin, logInfo);
+                }
             }
             catch (Exception)
             {

@@ -79,6 +79,7 @@ namespace TelbeZa.Tests.Core
             Assert.Equal(4, loaded.BuyPrice);
             Assert.Equal(1, loaded.SellPrice);
             Assert.Equal("09:30", loaded.StartTime);
+            settings.Weixin = null;
         }
 
         private class Handler : IStockMonitorHandler
