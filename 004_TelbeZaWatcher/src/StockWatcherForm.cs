@@ -5,6 +5,7 @@ using TelbeZa.Common.Managers;
 using TelbeZa.DataModel.Enities;
 using TelbeZa.ServiceBLL;
 using TelbeZa.ServiceBLL.Interface;
+using TelbeZa.TradeHelper;
 using TelbeZa.Watcher.UserControls;
 using System;
 using System.Collections.Generic;
@@ -140,12 +141,15 @@ namespace TelbeZa.Watcher
             }
             catch { ;}
 
-            _stockCodes.Add("000001");
-            _stockCodes.Add("399001");
-            _stockCodes.Add("399005");
-            _stockCodes.Add("399006");
+            _stockCodes.Add("s_sh000001");
+            _stockCodes.Add("s_sz399001");
+            _stockCodes.Add("s_sz399005");
+            _stockCodes.Add("s_sz399006");
 
             RealStockMonitor.Instance.RegisterHandler(this);
+
+            // Order.dll sends its account and position messages to this window (WndProc).
+            TradeHelperService.Instance.Start(this.Handle);
         }
         protected override CreateParams CreateParams
         {
@@ -160,6 +164,10 @@ namespace TelbeZa.Watcher
         protected override void WndProc(ref Message m)
         {
             h.ProcessHotKey(m);
+            if (m.Msg == TradeHelperService.WM_COPYDATA)
+            {
+                TradeHelperService.Instance.UpdateAccountInfo((COPYDATASTRUCT)m.GetLParam(typeof(COPYDATASTRUCT)));
+            }
             base.WndProc(ref m);
         }
 
@@ -207,7 +215,7 @@ namespace TelbeZa.Watcher
                 {
                     switch (entity.StockCode)
                     {
-                        case "000001":
+                        case "s_sh000001":
                             {
                                 if (entity.MaxPrice <= 0)
                                 {
@@ -227,7 +235,7 @@ namespace TelbeZa.Watcher
                                 }
                                 break;
                             }
-                        case "399001":
+                        case "s_sz399001":
                             {
                                 if (entity.MaxPrice <= 0)
                                 {
@@ -247,7 +255,7 @@ namespace TelbeZa.Watcher
                                 }
                                 break;
                             }
-                        case "399005":
+                        case "s_sz399005":
                             {
                                 if (entity.MaxPrice <= 0)
                                 {
@@ -267,7 +275,7 @@ namespace TelbeZa.Watcher
                                 }
                                 break;
                             }
-                        case "399006":
+                        case "s_sz399006":
                             {
                                 if (entity.MaxPrice <= 0)
                                 {
