@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using TelbeZa.Common.Managers;
 using TelbeZa.DataModel.Enities;
@@ -49,6 +50,24 @@ namespace TelbeZa.Tests
             {
                 Application.DoEvents();
             }
+        }
+    
+        /// <summary>
+        /// Answers every modal dialog (message box or ShowDialog form) with the given result from a timer,
+        /// so a test never waits on one. Dispose the timer to stop.
+        /// </summary>
+        public static IDisposable AnswerDialogs(DialogResult answer)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    form.DialogResult = answer;
+                }
+            };
+            timer.Start();
+            return timer;
         }
     }
 }

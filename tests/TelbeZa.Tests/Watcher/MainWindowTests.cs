@@ -1,0 +1,135 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.Editors;
+using TelbeZa.Common;
+using TelbeZa.Common.Managers;
+using TelbeZa.DataModel.Enities;
+using TelbeZa.Watcher;
+using TelbeZa.Watcher.UserControls;
+using Xunit;
+
+namespace TelbeZa.Tests.Watcher
+{
+    public class MainWindowTests : IDisposable
+    {
+        private StockWatcherForm _form;
+
+        public MainWindowTests()
+        {
+            TestEnv.Init();
+        }
+
+        public void Dispose()
+        {
+            if (_form != null) _form.Dispose();
+            GlobalSettingManager.Instance.CalculatorVersion = SoftWareVersion.None;
+            GlobalSettingManager.Instance.HistoryVersion = SoftWareVersion.None;
+        }
+
+        /// <summary>Opens the main window as Program does once the licence server has answered for the given products.</summary>
+        private StockWatcherForm Open(bool calculator, bool history)
+        {
+            GlobalSettingManager.Instance.Version = SoftWareVersion.Professional;
+            GlobalSettingManager.Instance.CalculatorVersion = calculator ? SoftWareVersion.AutoGap : SoftWareVersion.None;
+            GlobalSettingManager.Instance.HistoryVersion = history ? SoftWareVersion.HistoryTracer : SoftWareVersion.None;
+            _form = new StockWatcherForm();
+            _form.Show();
+            Application.DoEvents();
+            return _form;
+        }
+
+        private T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        private string[] TabTexts()
+        {
+            return Find<SuperTabControl>(_form, "tbStock").Tabs.Cast<SuperTabItem>().Select(t => t.Text).ToArray();
+        }
+
+        [Fact]
+        public void OpensWithTheTabsOfTheLicensedProducts()
+        {
+            Open(true, true);
+            Assert.Equal(5, TabTexts().Length);
+            Assert.Contains("自动交易【专业版】", TabTexts());
+            _form.Dispose();
+
+            Open(false, false);
+            Assert.Equal(new[] { "自动交易【专业版】" }, TabTexts());
+        }
+
+        [Fact]
+        public void HeaderPaintsAnIndexQuote()
+        {
+            Open(false, false);
+            Assert.Contains("s_sh000001", _form.StockCodes.Split(','));
+            _form.InvokeHandler(new[] { new StockEnitity { StockCode = "s_sh000001", StockName = "上证指数", CurrentPrice = 3100.5, UpPercent = 0.49 } });
+            Assert.Equal("3100.5", Find<Label>(_form, "lblSH").Text);
+            Assert.Equal("+.49%", Find<Label>(_form, "lblSHRange").Text);
+        }
+
+        [Fact]
+        public void CalculatorShowsTheQuoteComputesLaddersAndBuysTheLotsTheCashAllows()
+        {
+            Open(true, false);
+            var calculator = Find<UcWatcher>(_form, "UcWatcher1");
+            Find<ComboBoxEx>(calculator, "cmbStock").SelectedIndex = 1;
+            Find<TextBox>(calculator, "txtCode").Text = "600036";
+            Find<ButtonX>(calculator, "btnStart").PerformClick();
+            Assert.Equal("sh600036", calculator.StockCodes);
+
+            calculator.InvokeHandler(new[]
+            {
+                new StockEnitity
+                {
+                    StockCode = "600036", StockName = "招商银行", CurrentPrice = 10.02, ClosePrice = 10.00, OpenPrice = 9.98,
+                    MaxPrice = 10.10, MinPrice = 9.95, SellPrice1 = 10.03, SellPrice2 = 10.04, SellPrice3 = 10.05,
+                }
+            });
+            Assert.Equal("招商银行", Find<LabelX>(calculator, "lblStockName").Text);
+            Assert.Equal("10.02", Find<LabelX>(calculator, "lblCurrentPrice").Text);
+            Assert.Equal("11.00", Find<LabelX>(calculator, "lblUpStop").Text);
+
+            // Base 10, turning 3, range 2, second turning 1 (UpdateLSettings).
+            Find<DoubleInput>(calculator, "numTurning").Value = 3;
+            Find<DoubleInput>(calculator, "numRange").Value = 2;
+            Find<DoubleInput>(calculator, "numTurning2").Value = 1;
+            Find<DoubleInput>(calculator, "numBasePrice").Value = 10;
+            Assert.Equal("10.300", Find<LabelX>(calculator, "lblBuyPrice").Text);
+            Assert.Equal("10.506", Find<LabelX>(calculator, "lblUpRange1").Text);
+            Assert.Equal("10.609", Find<LabelX>(calculator, "lblUpTurning1").Text);
+            Assert.Equal("9.900", Find<LabelX>(calculator, "lblSellPrice").Text);
+            Assert.Equal("9.405", Find<LabelX>(calculator, "lblDownTurning1").Text);
+
+            // 5000 at the first ask, 10.03, buys 4 lots.
+            Find<ComboBoxEx>(calculator, "cmbBuy").SelectedIndex = 0;
+            Find<DoubleInput>(calculator, "diBuyAmount").Value = 5000;
+            int before = TestEnv.Orders().Length;
+            using (TestEnv.AnswerDialogs(DialogResult.OK))
+            {
+                Find<ButtonX>(calculator, "btnBuy").PerformClick();
+            }
+            Assert.Equal(new[] { "BUY,600036,400,10.030,FILLED" }, TestEnv.Orders().Skip(before).ToArray());
+        }
+
+        [Fact]
+        public void CallBackHidesAndShowsTheOpenWindows()
+        {
+            Open(false, false);
+            var other = new Form();
+            other.Show();
+            _form.CallBack();
+            Assert.False(_form.Visible);
+            Assert.False(other.Visible);
+            _form.CallBack();
+            Assert.True(_form.Visible);
+            Assert.True(other.Visible);
+            other.Dispose();
+        }
+    }
+}
