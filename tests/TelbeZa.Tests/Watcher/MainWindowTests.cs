@@ -24,9 +24,17 @@ namespace TelbeZa.Tests.Watcher
 
         public void Dispose()
         {
-            if (_form != null) _form.Dispose();
+            Close();
             GlobalSettingManager.Instance.CalculatorVersion = SoftWareVersion.None;
             GlobalSettingManager.Instance.HistoryVersion = SoftWareVersion.None;
+        }
+
+        /// <summary>Closes the main window, taking its task grid off TaskManager's list, which outlives it.</summary>
+        private void Close()
+        {
+            if (_form == null) return;
+            Find<DataGridView>(_form, "dgvTask").DataSource = null;
+            _form.Dispose();
         }
 
         /// <summary>Opens the main window as Program does once the licence server has answered for the given products.</summary>
@@ -57,7 +65,7 @@ namespace TelbeZa.Tests.Watcher
             Open(true, true);
             Assert.Equal(5, TabTexts().Length);
             Assert.Contains("自动交易【专业版】", TabTexts());
-            _form.Dispose();
+            Close();
 
             Open(false, false);
             Assert.Equal(new[] { "自动交易【专业版】" }, TabTexts());
@@ -91,20 +99,20 @@ namespace TelbeZa.Tests.Watcher
                     MaxPrice = 10.10, MinPrice = 9.95, SellPrice1 = 10.03, SellPrice2 = 10.04, SellPrice3 = 10.05,
                 }
             });
-            Assert.Equal("招商银行", Find<LabelX>(calculator, "lblStockName").Text);
-            Assert.Equal("10.02", Find<LabelX>(calculator, "lblCurrentPrice").Text);
-            Assert.Equal("11.00", Find<LabelX>(calculator, "lblUpStop").Text);
+            Assert.Equal("招商银行", Find<Control>(calculator, "lblStockName").Text);
+            Assert.Equal("10.02", Find<Control>(calculator, "lblCurrentPrice").Text);
+            Assert.Equal("11.00", Find<Control>(calculator, "lblUpStop").Text);
 
             // Base 10, turning 3, range 2, second turning 1 (UpdateLSettings).
             Find<DoubleInput>(calculator, "numTurning").Value = 3;
             Find<DoubleInput>(calculator, "numRange").Value = 2;
             Find<DoubleInput>(calculator, "numTurning2").Value = 1;
             Find<DoubleInput>(calculator, "numBasePrice").Value = 10;
-            Assert.Equal("10.300", Find<LabelX>(calculator, "lblBuyPrice").Text);
-            Assert.Equal("10.506", Find<LabelX>(calculator, "lblUpRange1").Text);
-            Assert.Equal("10.609", Find<LabelX>(calculator, "lblUpTurning1").Text);
-            Assert.Equal("9.900", Find<LabelX>(calculator, "lblSellPrice").Text);
-            Assert.Equal("9.405", Find<LabelX>(calculator, "lblDownTurning1").Text);
+            Assert.Equal("10.300", Find<Control>(calculator, "lblBuyPrice").Text);
+            Assert.Equal("10.506", Find<Control>(calculator, "lblUpRange1").Text);
+            Assert.Equal("10.609", Find<Control>(calculator, "lblUpTurning1").Text);
+            Assert.Equal("9.900", Find<Control>(calculator, "lblSellPrice").Text);
+            Assert.Equal("9.405", Find<Control>(calculator, "lblDownTurning1").Text);
 
             // 5000 at the first ask, 10.03, buys 4 lots.
             Find<ComboBoxEx>(calculator, "cmbBuy").SelectedIndex = 0;

@@ -34,9 +34,15 @@ namespace TelbeZa.Tests.Watcher
                     register.Close();
                 };
                 timer.Start();
+                var tasks = TaskManager.Instance.Tasks.ToList();
                 var main = typeof(StockWatcherForm).Assembly.GetType("TelbeZa.Watcher.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
                 main.Invoke(null, null);
                 timer.Dispose();
+                // Main loaded the task file the other tests left; they keep their own task lists.
+                foreach (var task in TaskManager.Instance.Tasks.Except(tasks).ToList())
+                {
+                    TaskManager.Instance.RemoveTask(task);
+                }
 
                 Assert.Equal(DeviceInfo.GetDeviceId(), shown);
                 Assert.Contains(licence.Requests, r => r.StartsWith("/api/author/get?pcCode=") && r.EndsWith("&productNO=3"));
