@@ -10,7 +10,7 @@ namespace TelbeZa.Tests.TradeHelper
     public class AccountInfoTests
     {
         // Hands the records to UpdateAccountInfo as the broker's WM_COPYDATA message carries them.
-        static void Send(params QuoteItem[] items)
+        internal static void Send(params QuoteItem[] items)
         {
             IntPtr data = Marshal.AllocHGlobal(StockOrder.QUOTE_ITEM_SIZE * items.Length);
             try
