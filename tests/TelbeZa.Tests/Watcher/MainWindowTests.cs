@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -7,6 +9,8 @@ using DevComponents.Editors;
 using TelbeZa.Common;
 using TelbeZa.Common.Managers;
 using TelbeZa.DataModel.Enities;
+using TelbeZa.TradeHelper;
+using TelbeZa.Tests.Tasks;
 using TelbeZa.Watcher;
 using TelbeZa.Watcher.UserControls;
 using Xunit;
@@ -52,6 +56,11 @@ namespace TelbeZa.Tests.Watcher
         private T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true).Single();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control root)
+        {
+            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         private string[] TabTexts()
@@ -138,6 +147,32 @@ namespace TelbeZa.Tests.Watcher
             Assert.True(_form.Visible);
             Assert.True(other.Visible);
             other.Dispose();
+        }
+    
+        [Fact]
+        public void CopyDataMessageToTheMainWindowReachesTheAccountPanel()
+        {
+            TaskJobs.Hold("600941", 200);
+            Open(false, false);
+            var item = new QuoteItem { m_szStockCode = "600941", m_szStockMame = "Q", m_fPrice = 10.5f, m_fPositionVol = 200 };
+            IntPtr record = Marshal.AllocHGlobal(StockOrder.QUOTE_ITEM_SIZE);
+            IntPtr copyData = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(COPYDATASTRUCT)));
+            try
+            {
+                Marshal.StructureToPtr(item, record, false);
+                Marshal.StructureToPtr(new COPYDATASTRUCT { dwData = StockOrder.RECEIVE_QUOTE_MSG, cbData = StockOrder.QUOTE_ITEM_SIZE, lpData = record }, copyData, false);
+                var message = Message.Create(_form.Handle, TradeHelperService.WM_COPYDATA, IntPtr.Zero, copyData);
+                typeof(Form).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_form, new object[] { message });
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(copyData);
+                Marshal.FreeHGlobal(record);
+            }
+            Application.DoEvents();
+            var row = Find<DataGridView>(Descendants(_form).OfType<UcAccountInfo>().Single(), "dgvStock").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal("600941", row.Cells[0].Value);
+            Assert.Equal(200, row.Cells[2].Value);
         }
     }
 }
