@@ -1150,7 +1150,7 @@ namespace TelbeZa.Watcher.UserControls
             // 
             // colNum
             // 
-            this.colNum.DataPropertyName = "TransNumer";
+            this.colNum.DataPropertyName = "OrderNO";
             this.colNum.HeaderText = "序号";
             this.colNum.Name = "colNum";
             this.colNum.ReadOnly = true;
@@ -1204,7 +1204,7 @@ namespace TelbeZa.Watcher.UserControls
             // 
             // colType
             // 
-            this.colType.DataPropertyName = "TransType";
+            this.colType.DataPropertyName = "TaskTypeString";
             this.colType.HeaderText = "任 务 类 型";
             this.colType.Name = "colType";
             this.colType.ReadOnly = true;
@@ -1212,7 +1212,7 @@ namespace TelbeZa.Watcher.UserControls
             // 
             // colStatus
             // 
-            this.colStatus.DataPropertyName = "TransStatus";
+            this.colStatus.DataPropertyName = "Status";
             this.colStatus.HeaderText = "任务状态";
             this.colStatus.Name = "colStatus";
             this.colStatus.ReadOnly = true;

@@ -204,6 +204,8 @@ namespace TelbeZa.Watcher.UserControls
             this.cmbBottomDeal.Items.AddRange(new object[] {
             this.comboItem1,
             this.comboItem2});
+            this.comboItem1.Value = "0";
+            this.comboItem2.Value = "1";
             this.cmbBottomDeal.Location = new System.Drawing.Point(166, 260);
             this.cmbBottomDeal.Margin = new System.Windows.Forms.Padding(0);
             this.cmbBottomDeal.Name = "cmbBottomDeal";
@@ -481,6 +483,9 @@ namespace TelbeZa.Watcher.UserControls
             this.comboItem3,
             this.comboItem4,
             this.comboItem11});
+            this.comboItem3.Value = "0";
+            this.comboItem4.Value = "2";
+            this.comboItem11.Value = "3";
             this.cmbTopDeal1.Location = new System.Drawing.Point(347, 170);
             this.cmbTopDeal1.Margin = new System.Windows.Forms.Padding(0);
             this.cmbTopDeal1.Name = "cmbTopDeal1";
@@ -672,6 +677,9 @@ namespace TelbeZa.Watcher.UserControls
             this.comboItem5,
             this.comboItem6,
             this.comboItem9});
+            this.comboItem5.Value = "0";
+            this.comboItem6.Value = "2";
+            this.comboItem9.Value = "3";
             this.cmbTopDeal2.Location = new System.Drawing.Point(474, 215);
             this.cmbTopDeal2.Margin = new System.Windows.Forms.Padding(0);
             this.cmbTopDeal2.Name = "cmbTopDeal2";
@@ -724,6 +732,8 @@ namespace TelbeZa.Watcher.UserControls
             this.cmbTopDeal3.Items.AddRange(new object[] {
             this.comboItem7,
             this.comboItem10});
+            this.comboItem7.Value = "0";
+            this.comboItem10.Value = "3";
             this.cmbTopDeal3.Location = new System.Drawing.Point(601, 215);
             this.cmbTopDeal3.Margin = new System.Windows.Forms.Padding(0);
             this.cmbTopDeal3.Name = "cmbTopDeal3";

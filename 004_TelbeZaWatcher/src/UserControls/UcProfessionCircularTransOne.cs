@@ -410,12 +410,12 @@ namespace TelbeZa.Watcher.UserControls
             // comboItem7
             // 
             this.comboItem7.Text = "";
-            this.comboItem7.Value = "";
+            this.comboItem7.Value = "0";
             // 
             // comboItem10
             // 
             this.comboItem10.Text = "";
-            this.comboItem10.Value = "";
+            this.comboItem10.Value = "3";
             // 
             // labelX19
             // 
@@ -521,17 +521,17 @@ namespace TelbeZa.Watcher.UserControls
             // comboItem5
             // 
             this.comboItem5.Text = "";
-            this.comboItem5.Value = "";
+            this.comboItem5.Value = "0";
             // 
             // comboItem6
             // 
             this.comboItem6.Text = "";
-            this.comboItem6.Value = "";
+            this.comboItem6.Value = "2";
             // 
             // comboItem9
             // 
             this.comboItem9.Text = "";
-            this.comboItem9.Value = "";
+            this.comboItem9.Value = "3";
             // 
             // labelX17
             // 
@@ -583,12 +583,12 @@ namespace TelbeZa.Watcher.UserControls
             // comboItem1
             // 
             this.comboItem1.Text = "";
-            this.comboItem1.Value = "";
+            this.comboItem1.Value = "0";
             // 
             // comboItem2
             // 
             this.comboItem2.Text = "";
-            this.comboItem2.Value = "";
+            this.comboItem2.Value = "1";
             // 
             // labelX6
             // 
@@ -721,17 +721,17 @@ namespace TelbeZa.Watcher.UserControls
             // comboItem3
             // 
             this.comboItem3.Text = "";
-            this.comboItem3.Value = "";
+            this.comboItem3.Value = "0";
             // 
             // comboItem4
             // 
             this.comboItem4.Text = "";
-            this.comboItem4.Value = "";
+            this.comboItem4.Value = "2";
             // 
             // comboItem8
             // 
             this.comboItem8.Text = "";
-            this.comboItem8.Value = "";
+            this.comboItem8.Value = "3";
             // 
             // labelX9
             // 
