@@ -54,6 +54,22 @@ namespace DevComponents.DotNetBar.Controls
 
     public class DataGridViewX : DataGridView
     {
+        // Mono reads a bound cell by the column's index into the first item's property list, which
+        // is wrong for a list of several task classes; the cell shows DataPropertyName of its own item.
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            string name = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].DataPropertyName : null;
+            object item = e.RowIndex >= 0 && e.RowIndex < Rows.Count ? Rows[e.RowIndex].DataBoundItem : null;
+            if (!string.IsNullOrEmpty(name) && item != null)
+            {
+                var property = System.ComponentModel.TypeDescriptor.GetProperties(item)[name];
+                object value = property == null ? null : property.GetValue(item);
+                var formattable = value as System.IFormattable;
+                e.Value = formattable != null && !string.IsNullOrEmpty(e.CellStyle.Format) ? formattable.ToString(e.CellStyle.Format, e.CellStyle.FormatProvider) : System.Convert.ToString(value);
+                e.FormattingApplied = true;
+            }
+            base.OnCellFormatting(e);
+        }
     }
 
     public class DataGridViewLabelXColumn : DataGridViewTextBoxColumn
