@@ -105,25 +105,26 @@ namespace DevComponents.AdvTree
 
         protected override void OnDrawNode(DrawTreeNodeEventArgs e)
         {
+            // Every node's text is drawn here, unclipped: Mono cuts CJK node texts to a width it
+            // measures too short.
             var node = e.Node as Node;
-            if (node == null || !node.CheckBoxVisible)
+            int x = e.Bounds.X;
+            if (node != null && node.CheckBoxVisible)
             {
-                e.DrawDefault = true;
-                base.OnDrawNode(e);
-                return;
+                int box = Math.Min(13, e.Bounds.Height);
+                ControlPaint.DrawCheckBox(e.Graphics, new Rectangle(x, e.Bounds.Y + (e.Bounds.Height - box) / 2, box, box),
+                    node.Checked ? ButtonState.Checked : ButtonState.Normal);
+                x += box + 3;
             }
-            int box = Math.Min(13, e.Bounds.Height);
-            ControlPaint.DrawCheckBox(e.Graphics, new Rectangle(e.Bounds.X, e.Bounds.Y + (e.Bounds.Height - box) / 2, box, box),
-                node.Checked ? ButtonState.Checked : ButtonState.Normal);
-            var textBounds = new Rectangle(e.Bounds.X + box + 3, e.Bounds.Y, Math.Max(e.Bounds.Width, ClientSize.Width - e.Bounds.X - box - 3), e.Bounds.Height);
+            var textBounds = new Rectangle(x, e.Bounds.Y, Math.Max(e.Bounds.Width, ClientSize.Width - x), e.Bounds.Height);
             bool selected = (e.State & TreeNodeStates.Selected) != 0;
-            Font font = node.NodeFont ?? Font;
+            Font font = e.Node.NodeFont ?? Font;
             if (selected)
             {
-                Size size = TextRenderer.MeasureText(e.Graphics, node.Text, font);
+                Size size = TextRenderer.MeasureText(e.Graphics, e.Node.Text, font);
                 e.Graphics.FillRectangle(SystemBrushes.Highlight, new Rectangle(textBounds.X, textBounds.Y, size.Width, textBounds.Height));
             }
-            TextRenderer.DrawText(e.Graphics, node.Text, font, textBounds, selected ? SystemColors.HighlightText : ForeColor,
+            TextRenderer.DrawText(e.Graphics, e.Node.Text, font, textBounds, selected ? SystemColors.HighlightText : ForeColor,
                 TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
             base.OnDrawNode(e);
         }

@@ -98,12 +98,35 @@ namespace DevComponents.DotNetBar
                     : value == StringAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
             }
         }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            // Mono leaves out a text whose line is taller than the label.
+            if (TextRenderer.MeasureText(Text, Font).Height > ClientSize.Height)
+            {
+                var align = _textAlignment == StringAlignment.Far ? TextFormatFlags.Right
+                    : _textAlignment == StringAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor,
+                    align | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
+            }
+        }
     }
 
     public class ButtonX : Button
     {
         public eButtonColor ColorTable { get; set; }
         public eDotNetBarStyle Style { get; set; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            // Mono leaves out a caption whose line is taller than the space inside the border.
+            if (TextRenderer.MeasureText(Text, Font).Height > ClientSize.Height - 8)
+            {
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+            }
+        }
     }
 
     public class PanelEx : Panel
