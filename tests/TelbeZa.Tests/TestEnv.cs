@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TelbeZa.Common.Managers;
 using TelbeZa.DataModel.Enities;
@@ -51,23 +53,42 @@ namespace TelbeZa.Tests
                 Application.DoEvents();
             }
         }
-    
-        /// <summary>
-        /// Answers every modal dialog (message box or ShowDialog form) with the given result from a timer,
-        /// so a test never waits on one. Dispose the timer to stop.
-        /// </summary>
-        public static IDisposable AnswerDialogs(DialogResult answer)
+
+        /// <summary>The one control of that name under root.</summary>
+        public static T Find<T>(Control root, string name) where T : Control
         {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            return (T)root.Controls.Find(name, true).Single();
+        }
+    }
+
+    /// <summary>
+    /// Answers every modal dialog (message box or ShowDialog form) from a timer, so a test never waits
+    /// on one, and keeps the text of each message box (Mono's message box form holds it in msgbox_text).
+    /// </summary>
+    public sealed class Dialogs : IDisposable
+    {
+        public readonly List<string> Messages = new List<string>();
+        private readonly Timer _timer = new Timer { Interval = 100 };
+
+        public static Dialogs Answer(DialogResult answer)
+        {
+            var dialogs = new Dialogs();
+            dialogs._timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    dialogs.Messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
                     form.DialogResult = answer;
                 }
             };
-            timer.Start();
-            return timer;
+            dialogs._timer.Start();
+            return dialogs;
+        }
+
+        public void Dispose()
+        {
+            _timer.Dispose();
         }
     }
 }

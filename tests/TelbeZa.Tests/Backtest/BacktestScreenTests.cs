@@ -5,6 +5,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using TelbeZa.Watcher.UserControls;
 using Xunit;
+using static TelbeZa.Tests.TestEnv;
 
 namespace TelbeZa.Tests.Backtest
 {
@@ -19,10 +20,6 @@ namespace TelbeZa.Tests.Backtest
             TestEnv.Init();
         }
 
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
-        }
 
         static void Enter(Control screen, string file)
         {

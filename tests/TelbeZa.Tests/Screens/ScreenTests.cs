@@ -12,6 +12,7 @@ using TelbeZa.TradeHelper;
 using TelbeZa.Watcher.Forms;
 using TelbeZa.Watcher.UserControls;
 using Xunit;
+using static TelbeZa.Tests.TestEnv;
 
 namespace TelbeZa.Tests.Screens
 {
@@ -21,39 +22,6 @@ namespace TelbeZa.Tests.Screens
         public ScreenTests()
         {
             TestEnv.Init();
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
-        }
-
-        /// <summary>
-        /// Answers each message box MessageBoxX opens meanwhile, as the user would, from a timer
-        /// that runs inside the box's modal loop.
-        /// </summary>
-        sealed class MessageBoxAnswer : IDisposable
-        {
-            readonly Timer timer = new Timer { Interval = 100 };
-            public int Answered;
-
-            public MessageBoxAnswer(DialogResult result)
-            {
-                timer.Tick += (sender, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        box.DialogResult = result;
-                        Answered++;
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose()
-            {
-                timer.Dispose();
-            }
         }
 
         [Fact]
@@ -130,10 +98,10 @@ namespace TelbeZa.Tests.Screens
                 Assert.Contains(RecordManager.GetRecords(), r => r.StockCode == "600932");
                 Assert.Equal(RecordManager.GetRecords().Count, grid.Rows.Count);
 
-                using (var answer = new MessageBoxAnswer(DialogResult.Yes))
+                using (var answer = Dialogs.Answer(DialogResult.Yes))
                 {
                     Find<Button>(form, "btnClear").PerformClick();
-                    Assert.Equal(1, answer.Answered);
+                    Assert.Equal(1, answer.Messages.Count);
                 }
                 Assert.Empty(RecordManager.GetRecords());
                 Assert.Equal(0, grid.Rows.Count);
@@ -152,10 +120,10 @@ namespace TelbeZa.Tests.Screens
                     var ok = Find<Button>(form, "btnOK");
 
                     text.Text = "  ";
-                    using (var answer = new MessageBoxAnswer(DialogResult.OK))
+                    using (var answer = Dialogs.Answer(DialogResult.OK))
                     {
                         ok.PerformClick();
-                        Assert.Equal(1, answer.Answered);
+                        Assert.Equal(1, answer.Messages.Count);
                     }
                     Assert.NotEqual(DialogResult.OK, form.DialogResult);
                     Assert.Null(GlobalSettingManager.Instance.Weixin);

@@ -56,7 +56,7 @@ namespace TelbeZa.Tests.TaskUi
 
         public T Find<T>(Control root, string name) where T : Control
         {
-            return (T)root.Controls.Find(name, true).Single();
+            return TestEnv.Find<T>(root, name);
         }
 
         public DataGridViewX Grid
@@ -197,37 +197,6 @@ namespace TelbeZa.Tests.TaskUi
             if (!stop.Enabled) return;
             stop.PerformClick();
             if (GlobalSettingManager.Instance.IsStockEmulator) Pump(1.5);
-        }
-    }
-
-    /// <summary>
-    /// Answers every modal dialog from a timer, as TestEnv.AnswerDialogs does, and keeps the text of
-    /// each message box (Mono's message box form holds it in msgbox_text).
-    /// </summary>
-    public sealed class Dialogs : IDisposable
-    {
-        public readonly List<string> Messages = new List<string>();
-        private readonly Timer _timer = new Timer { Interval = 100 };
-
-        public static Dialogs Answer(DialogResult answer)
-        {
-            var dialogs = new Dialogs();
-            dialogs._timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    dialogs.Messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                    form.DialogResult = answer;
-                }
-            };
-            dialogs._timer.Start();
-            return dialogs;
-        }
-
-        public void Dispose()
-        {
-            _timer.Dispose();
         }
     }
 }

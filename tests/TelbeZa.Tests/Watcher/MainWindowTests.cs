@@ -14,6 +14,7 @@ using TelbeZa.Tests.Tasks;
 using TelbeZa.Watcher;
 using TelbeZa.Watcher.UserControls;
 using Xunit;
+using static TelbeZa.Tests.TestEnv;
 
 namespace TelbeZa.Tests.Watcher
 {
@@ -53,10 +54,6 @@ namespace TelbeZa.Tests.Watcher
             return _form;
         }
 
-        private T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
 
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control root)
         {
@@ -127,7 +124,7 @@ namespace TelbeZa.Tests.Watcher
             Find<ComboBoxEx>(calculator, "cmbBuy").SelectedIndex = 0;
             Find<DoubleInput>(calculator, "diBuyAmount").Value = 5000;
             int before = TestEnv.Orders().Length;
-            using (TestEnv.AnswerDialogs(DialogResult.OK))
+            using (Dialogs.Answer(DialogResult.OK))
             {
                 Find<ButtonX>(calculator, "btnBuy").PerformClick();
             }
