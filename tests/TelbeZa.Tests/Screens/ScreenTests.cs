@@ -39,7 +39,7 @@ namespace TelbeZa.Tests.Screens
         [Fact]
         public void AccountPanelShowsThePositionsUpdateAccountInfoPutsInTheBoundAccount()
         {
-            TaskJobs.Hold("600921", 500);
+            TaskJob.Hold("600921", 500);
             var info = TradeHelperService.Instance.AccountInfo;
             using (var host = new Form())
             {

@@ -14,17 +14,17 @@ namespace TelbeZa.Tests.Tasks
     {
         public void Dispose()
         {
-            TaskJobs.RemoveStarted();
+            TaskJob.RemoveAdded();
         }
 
         // Sells 100 above the 10.30 band, then buys them back under the band around that sale (10.09).
         static void SellsThenBuysBack(ITask task, string code)
         {
-            TaskJobs.Hold(code, 300);
-            TaskJobs.Start(task, code);
+            TaskJob.Hold(code, 300);
+            TaskJob.Add(task, code);
 
             Assert.Equal(new[] { "SELL," + code + ",100,10.400,FILLED", "BUY," + code + ",100,10.000,FILLED" },
-                TaskJobs.Feed(code, 10.00, 10.40, 10.00));
+                TaskJob.Feed(code, 10.00, 10.40, 10.00));
         }
 
         [Fact]
@@ -93,21 +93,21 @@ namespace TelbeZa.Tests.Tasks
         [Fact]
         public void ProfessionTask2BuysBackItsFirstTopSaleOnThePullback()
         {
-            TaskJobs.Hold("600716", 300);
-            TaskJobs.Start(Profession2(), "600716");
+            TaskJob.Hold("600716", 300);
+            TaskJob.Add(Profession2(), "600716");
 
             // The first top is 10.80 (20 % over 9.00); the buy-back 3 % under the 10.90 sale, 10.57.
             Assert.Equal(new[] { "SELL,600716,100,10.900,FILLED", "BUY,600716,100,10.500,FILLED" },
-                TaskJobs.Feed("600716", 10.00, 10.90, 10.50));
+                TaskJob.Feed("600716", 10.00, 10.90, 10.50));
         }
 
         [Fact]
         public void ACircleTaskClearsItsHoldingUnderItsBottomPriceAndTradesNoMore()
         {
-            TaskJobs.Hold("600717", 300);
-            TaskJobs.Start(Profession2(), "600717");
+            TaskJob.Hold("600717", 300);
+            TaskJob.Add(Profession2(), "600717");
 
-            Assert.Equal(new[] { "SELL,600717,300,7.900,FILLED" }, TaskJobs.Feed("600717", 10.00, 7.90, 10.40, 9.00));
+            Assert.Equal(new[] { "SELL,600717,300,7.900,FILLED" }, TaskJob.Feed("600717", 10.00, 7.90, 10.40, 9.00));
         }
     }
 }

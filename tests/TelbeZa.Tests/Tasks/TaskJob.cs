@@ -1,7 +1,10 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using TelbeZa.Common.Managers;
 using TelbeZa.DataModel.Enities;
 using TelbeZa.DataModel.Interfaces;
+using TelbeZa.TradeHelper;
 
 namespace TelbeZa.Tests.Tasks
 {
@@ -11,17 +14,19 @@ namespace TelbeZa.Tests.Tasks
     /// </summary>
     public static class TaskJob
     {
+        private static readonly List<ITask> added = new List<ITask>();
+
         /// <summary>
-        /// A quote at <paramref name="price"/>: bid levels 0.01 apart below it, ask levels 0.01
-        /// apart above it (ask1 = price + 0.01, ask3 = price + 0.03; bid1 = price, bid3 = price - 0.02).
+        /// A quote at <paramref name="price"/>: bid levels <paramref name="step"/> apart below it, ask levels
+        /// above it (step 0.01: ask1 = price + 0.01, ask3 = price + 0.03; bid1 = price, bid3 = price - 0.02).
         /// </summary>
-        public static StockEnitity Quote(string code, double price, double close = 10)
+        public static StockEnitity Quote(string code, double price, double close = 10, double step = 0.01)
         {
             return new StockEnitity
             {
                 StockCode = code, StockName = "T" + code, CurrentPrice = price, ClosePrice = close,
-                BuyPrice1 = price, BuyPrice2 = price - 0.01, BuyPrice3 = price - 0.02, BuyPrice4 = price - 0.03, BuyPrice5 = price - 0.04,
-                SellPrice1 = price + 0.01, SellPrice2 = price + 0.02, SellPrice3 = price + 0.03, SellPrice4 = price + 0.04, SellPrice5 = price + 0.05
+                BuyPrice1 = price, BuyPrice2 = price - step, BuyPrice3 = price - 2 * step, BuyPrice4 = price - 3 * step, BuyPrice5 = price - 4 * step,
+                SellPrice1 = price + step, SellPrice2 = price + 2 * step, SellPrice3 = price + 3 * step, SellPrice4 = price + 4 * step, SellPrice5 = price + 5 * step
             };
         }
 
@@ -36,6 +41,7 @@ namespace TelbeZa.Tests.Tasks
             task.StockCode = code;
             task.StockName = "T" + code;
             TaskManager.Instance.AddTask(task);
+            added.Add(task);
             TaskManager.Instance.Start();
             return task;
         }
@@ -43,12 +49,30 @@ namespace TelbeZa.Tests.Tasks
         /// <summary>Feeds one quote per price, each on its own tick, and returns the orders logged meanwhile.</summary>
         public static string[] Run(string code, params double[] prices)
         {
+            return Run(price => Quote(code, price), prices);
+        }
+
+        /// <summary>As Run, with every bid and ask level at the price, so an order goes out at it.</summary>
+        public static string[] Feed(string code, params double[] prices)
+        {
+            return Run(price => Quote(code, price, step: 0), prices);
+        }
+
+        private static string[] Run(Func<double, StockEnitity> quote, double[] prices)
+        {
             int before = TestEnv.Orders().Length;
-            foreach (double p in prices)
+            foreach (double price in prices)
             {
-                TestEnv.Feed(Quote(code, p));
+                TestEnv.Feed(quote(price));
             }
             return TestEnv.Orders().Skip(before).ToArray();
+        }
+
+        /// <summary>Gives the stand-in account shares of the code to sell.</summary>
+        public static void Hold(string code, int volume)
+        {
+            TestEnv.Init();
+            TradeHelperService.Instance.Buy(code, 10, volume);
         }
 
         /// <summary>Takes the test's tasks off the shared list.</summary>
@@ -58,6 +82,13 @@ namespace TelbeZa.Tests.Tasks
             {
                 TaskManager.Instance.RemoveTask(t);
             }
+        }
+
+        /// <summary>Takes every task added so far off TaskManager again, so later tests find only their own.</summary>
+        public static void RemoveAdded()
+        {
+            added.ForEach(task => TaskManager.Instance.RemoveTask(task));
+            added.Clear();
         }
     }
 }

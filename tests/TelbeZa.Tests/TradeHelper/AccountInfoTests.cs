@@ -33,7 +33,7 @@ namespace TelbeZa.Tests.TradeHelper
         [Fact]
         public void QuoteRecordsGiveTheAccountTotalsAndTheHeldPositions()
         {
-            TaskJobs.Hold("600901", 300);
+            TaskJob.Hold("600901", 300);
             var info = TradeHelperService.Instance.AccountInfo;
 
             // A held stock, one not held (no cost price) and an index ("s" code).

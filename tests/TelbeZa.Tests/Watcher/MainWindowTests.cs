@@ -149,7 +149,7 @@ namespace TelbeZa.Tests.Watcher
         [Fact]
         public void CopyDataMessageToTheMainWindowReachesTheAccountPanel()
         {
-            TaskJobs.Hold("600941", 200);
+            TaskJob.Hold("600941", 200);
             Open(false, false);
             var item = new QuoteItem { m_szStockCode = "600941", m_szStockMame = "Q", m_fPrice = 10.5f, m_fPositionVol = 200 };
             IntPtr record = Marshal.AllocHGlobal(StockOrder.QUOTE_ITEM_SIZE);
