@@ -10,10 +10,6 @@ namespace TelbeZa.DataModel.Enities
         /// </summary>
         public static double DecimalLen(this double value, int len)
         {
-            if (double.IsNaN(value) || double.IsInfinity(value))
-            {
-                return value;
-            }
             return (double)Math.Round((decimal)value, len, MidpointRounding.AwayFromZero);
         }
     }
