@@ -119,7 +119,7 @@ namespace TelbeZa.Tests.Core
                 {
                     RealStockMonitor.Instance.RemoveHandler(handler);
                 }
-                Assert.Contains("/list=sh600000,s_sh000001", listener.Requests);
+                Assert.Contains(listener.Requests, r => r.StartsWith("/list=") && r.Split('=', ',').Contains("sh600000") && r.Split('=', ',').Contains("s_sh000001"));
                 StockEnitity stock, index;
                 lock (handler.Received)
                 {

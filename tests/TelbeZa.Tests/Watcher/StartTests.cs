@@ -55,7 +55,8 @@ namespace TelbeZa.Tests.Watcher
             using (var messages = new TestListener(r => new byte[0]))
             {
                 WebServiceManager.Instance.SendMsg("trader01", "600000-浦发银行 类型:买入 数量:400");
-                string request = messages.Requests.Single();
+                // The quote monitor may poll the same listener meanwhile.
+                string request = messages.Requests.Single(r => r.StartsWith("/api/msg/"));
                 Assert.StartsWith("/api/msg/post?", request);
                 var query = request.Substring(request.IndexOf('?') + 1).Split('&').Select(p => p.Split('=')).ToDictionary(p => p[0], p => Uri.UnescapeDataString(p[1]));
                 Assert.Equal("trader01", query["receiver"]);
