@@ -8,12 +8,18 @@
  * allows; each order is appended to the log file ORDER_STUB_LOG (default
  * "Order.log") as BUY|SELL,<code>,<vol>,<price>,FILLED|REFUSED.
  * Strings are UTF-16 (CharSet.Unicode); the returned string is malloc'ed.
+ *
+ * From InitReceiveQuote on, a thread of its own sends the account message to
+ * the window given there, about once a second and after each fill, as the
+ * broker client does: WM_COPYDATA with dwData 6001 and one QuoteItem record per
+ * held position (stubs/WindowMessage delivers it into the Mono process).
  */
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <pthread.h>
+#include <time.h>
 
 #define CODE_LEN 32
 #define MAX_POS 256
@@ -23,7 +29,36 @@ struct position {
     long qty;
     double cost;  /* average cost price */
     double last;  /* last traded price */
+    double open, high, low; /* of the fills */
 };
+
+/* The program's QuoteItem: two 16-character UTF-16 strings, then 13 floats (116 bytes). */
+struct quote_item {
+    uint16_t code[16];
+    uint16_t name[16];
+    float price, last_close, open, high, low, bid, ask, position_vol, reserve[5];
+};
+
+/* The program's COPYDATASTRUCT: int dwData, int cbData, then the pointer lpData. */
+struct copy_data {
+    int32_t dw_data;
+    int32_t cb_data;
+    void *lp_data;
+};
+
+#define WM_COPYDATA 74
+#define RECEIVE_QUOTE_MSG 6001
+#define FEED_SLOTS 4
+
+/* Sent messages are read later on the window's thread, so each send takes the next of a few
+   buffers that are never freed. */
+static struct feed_slot {
+    struct copy_data data;
+    struct quote_item items[MAX_POS];
+} feed_slots[FEED_SLOTS];
+
+void *window_domain(void);
+void send_window_message(void *domain, void *hwnd, int32_t msg, intptr_t wparam, intptr_t lparam);
 
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
 static int ready;
@@ -31,8 +66,10 @@ static double cash;
 static struct position pos[MAX_POS];
 static int npos;
 
-static void *quote_wnd;
+static void *quote_wnd, *quote_domain;
 static int quote_account;
+static int feeding, filled_since_feed;
+static pthread_cond_t fill_cond = PTHREAD_COND_INITIALIZER;
 static char quote_code[CODE_LEN];
 static int quote_code_account;
 
@@ -64,6 +101,18 @@ static struct position *find(const char *code)
     return NULL;
 }
 
+/* A fill at price: the position's prices follow it and the feed sends at once. Called locked. */
+static void traded(struct position *p, float price)
+{
+    p->last = price;
+    if (price > p->high)
+        p->high = price;
+    if (price < p->low)
+        p->low = price;
+    filled_since_feed = 1;
+    pthread_cond_signal(&fill_cond);
+}
+
 static void log_order(const char *side, const char *code, int vol, float price, int filled)
 {
     const char *path = getenv("ORDER_STUB_LOG");
@@ -90,13 +139,15 @@ int Buy1(const uint16_t *stkCode, int vol, float price, int formulaNum, int zhuS
             p = &pos[npos++];
             memset(p, 0, sizeof(*p));
             strcpy(p->code, code);
+            p->open = p->high = p->low = price;
         }
         p->cost = (p->cost * p->qty + amount) / (p->qty + vol);
         p->qty += vol;
-        p->last = price;
         cash -= amount;
         filled = 1;
     }
+    if (filled)
+        traded(p, price);
     log_order("BUY", code, vol, price, filled);
     pthread_mutex_unlock(&lock);
     return filled;
@@ -114,7 +165,7 @@ int Sell1(const uint16_t *stkCode, int vol, float price, int formulaNum, int zhu
     p = find(code);
     if (p && vol > 0 && price > 0 && vol <= p->qty) {
         p->qty -= vol;
-        p->last = price;
+        traded(p, price);
         cash += (double)vol * price;
         if (p->qty == 0)
             *p = pos[--npos];
@@ -172,11 +223,65 @@ float GetPosInfo(const uint16_t *stkCode, int nType, int nZhuShouHao)
     return (float)r;
 }
 
+/* One record per held position into the slot; called locked. */
+static void fill_slot(struct feed_slot *slot)
+{
+    int i, j;
+    memset(slot->items, 0, sizeof(struct quote_item) * npos);
+    for (i = 0; i < npos; i++) {
+        struct quote_item *q = &slot->items[i];
+        for (j = 0; pos[i].code[j] && j < 15; j++)
+            q->code[j] = (uint16_t)pos[i].code[j];
+        q->price = q->bid = q->ask = (float)pos[i].last;
+        q->open = (float)pos[i].open;
+        q->high = (float)pos[i].high;
+        q->low = (float)pos[i].low;
+        q->position_vol = (float)pos[i].qty;
+    }
+    slot->data.dw_data = RECEIVE_QUOTE_MSG;
+    slot->data.cb_data = (int32_t)(sizeof(struct quote_item) * npos);
+    slot->data.lp_data = slot->items;
+}
+
+static void *feed(void *arg)
+{
+    int next = 0;
+    struct timespec until;
+    void *wnd, *domain;
+
+    pthread_mutex_lock(&lock);
+    for (;;) {
+        if (!filled_since_feed) {
+            clock_gettime(CLOCK_REALTIME, &until);
+            until.tv_sec += 1;
+            pthread_cond_timedwait(&fill_cond, &lock, &until);
+        }
+        filled_since_feed = 0;
+        if (npos == 0)
+            continue;
+        fill_slot(&feed_slots[next]);
+        wnd = quote_wnd;
+        domain = quote_domain;
+        pthread_mutex_unlock(&lock);
+        send_window_message(domain, wnd, WM_COPYDATA, 0, (intptr_t)&feed_slots[next].data);
+        next = (next + 1) % FEED_SLOTS;
+        pthread_mutex_lock(&lock);
+    }
+    return arg;
+}
+
 void InitReceiveQuote(void *hQuoteWnd, int zhuShouHao)
 {
+    pthread_t thread;
     pthread_mutex_lock(&lock);
+    init_account();
     quote_wnd = hQuoteWnd;
+    quote_domain = window_domain();
     quote_account = zhuShouHao;
+    if (!feeding && pthread_create(&thread, NULL, feed, NULL) == 0) {
+        pthread_detach(thread);
+        feeding = 1;
+    }
     pthread_mutex_unlock(&lock);
 }
 

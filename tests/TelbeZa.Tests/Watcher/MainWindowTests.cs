@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -147,29 +145,27 @@ namespace TelbeZa.Tests.Watcher
         }
     
         [Fact]
-        public void CopyDataMessageToTheMainWindowReachesTheAccountPanel()
+        public void AccountPanelShowsTheAccountTheOrderBridgeSendsAfterABuy()
         {
-            TaskJob.Hold("600941", 200);
             Open(false, false);
-            var item = new QuoteItem { m_szStockCode = "600941", m_szStockMame = "Q", m_fPrice = 10.5f, m_fPositionVol = 200 };
-            IntPtr record = Marshal.AllocHGlobal(StockOrder.QUOTE_ITEM_SIZE);
-            IntPtr copyData = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(COPYDATASTRUCT)));
-            try
+            var panel = Descendants(_form).OfType<UcAccountInfo>().Single();
+            var grid = Find<DataGridView>(panel, "dgvStock");
+            TradeHelperService.Instance.Buy("600941", 10.25, 200);
+            string avail = ((double)StockOrder.GetAccountInfo("", 1, 0)).ToString("N2");
+
+            // Order.dll sends the account to the main window; the panel shows it on its next tick.
+            Func<DataGridViewRow> row = () => grid.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => "600941".Equals(r.Cells[0].Value));
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while ((row() == null || Find<Label>(panel, "lblAvailMoney").Text != avail) && watch.ElapsedMilliseconds < 3000)
             {
-                Marshal.StructureToPtr(item, record, false);
-                Marshal.StructureToPtr(new COPYDATASTRUCT { dwData = StockOrder.RECEIVE_QUOTE_MSG, cbData = StockOrder.QUOTE_ITEM_SIZE, lpData = record }, copyData, false);
-                var message = Message.Create(_form.Handle, TradeHelperService.WM_COPYDATA, IntPtr.Zero, copyData);
-                typeof(Form).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_form, new object[] { message });
+                Application.DoEvents();
             }
-            finally
-            {
-                Marshal.FreeHGlobal(copyData);
-                Marshal.FreeHGlobal(record);
-            }
-            Application.DoEvents();
-            var row = Find<DataGridView>(Descendants(_form).OfType<UcAccountInfo>().Single(), "dgvStock").Rows.Cast<DataGridViewRow>().Single();
-            Assert.Equal("600941", row.Cells[0].Value);
-            Assert.Equal(200, row.Cells[2].Value);
+            var info = TradeHelperService.Instance.AccountInfo;
+            Assert.Equal(new[] { info.TotalMoney, info.AvailMoney, info.StockValue, info.FrozenMoney }.Select(v => v.ToString("N2")),
+                new[] { "lblTotalMoney", "lblAvailMoney", "lblStockValue", "lblFrozenMoney" }.Select(name => Find<Label>(panel, name).Text));
+            Assert.Equal(avail, Find<Label>(panel, "lblAvailMoney").Text);
+            Assert.Equal(new object[] { "600941", 200, 200, 10.25, 10.25, 2050.0, "0.00", 0.0.ToString("P") },
+                row().Cells.Cast<DataGridViewCell>().Select(cell => cell.Value).Where((v, i) => i != 1).ToArray());
         }
     }
 }

@@ -1,0 +1,57 @@
+/*
+ * Stand-in for Windows' SendMessage from a native library into the program's
+ * window, shared by the Order.dll stand-in (stubs/Order) and the user32 hot key
+ * stand-in (stubs/User32). The library is loaded into the Mono process, so it
+ * calls Mono's embedding API, which the mono executable exports, to run
+ * System.Windows.Forms' XplatUI.SendMessage in the application domain that
+ * handed over the window (the root domain when the program runs; a test
+ * runner's own domain under test). Called from a thread other than
+ * the window's, Mono queues the message to the window's thread and returns at
+ * once; the window's WndProc then runs on its own thread. A window that no
+ * longer exists gets nothing, as SendMessage to a destroyed window does.
+ */
+#include <stddef.h>
+#include <stdint.h>
+
+typedef struct _MonoDomain MonoDomain;
+typedef struct _MonoThread MonoThread;
+typedef struct _MonoImage MonoImage;
+typedef struct _MonoClass MonoClass;
+typedef struct _MonoMethod MonoMethod;
+typedef struct _MonoObject MonoObject;
+
+extern MonoDomain *mono_domain_get(void);
+extern MonoThread *mono_thread_attach(MonoDomain *domain);
+extern void mono_thread_detach(MonoThread *thread);
+extern MonoImage *mono_image_loaded(const char *name);
+extern MonoClass *mono_class_from_name(MonoImage *image, const char *name_space, const char *name);
+extern MonoMethod *mono_class_get_method_from_name(MonoClass *klass, const char *name, int param_count);
+extern MonoObject *mono_runtime_invoke(MonoMethod *method, void *obj, void **params, MonoObject **exc);
+
+static MonoMethod *find(MonoImage *image, const char *klass, const char *method, int params)
+{
+    MonoClass *c = mono_class_from_name(image, "System.Windows.Forms", klass);
+    return c ? mono_class_get_method_from_name(c, method, params) : NULL;
+}
+
+/* The domain of the managed code calling in: the one to send its window's messages in. */
+void *window_domain(void)
+{
+    return mono_domain_get();
+}
+
+/* Sends msg to the window hwnd of domain. Called only on the stand-ins' own threads. */
+void send_window_message(void *domain, void *hwnd, int32_t msg, intptr_t wparam, intptr_t lparam)
+{
+    MonoThread *thread = mono_thread_attach(domain);
+    MonoImage *image = mono_image_loaded("System.Windows.Forms");
+    MonoMethod *alive = image ? find(image, "Hwnd", "ObjectFromHandle", 1) : NULL;
+    MonoMethod *send = image ? find(image, "XplatUI", "SendMessage", 4) : NULL;
+    MonoObject *exc = NULL;
+    void *check[] = { &hwnd };
+    void *args[] = { &hwnd, &msg, &wparam, &lparam };
+
+    if (alive && send && mono_runtime_invoke(alive, NULL, check, &exc) && !exc)
+        mono_runtime_invoke(send, NULL, args, &exc);
+    mono_thread_detach(thread);
+}
