@@ -67,7 +67,13 @@ namespace TelbeZa.Tests.TaskUi
         /// <summary>Clicks a tree node as the mouse does.</summary>
         public void ClickNode(string name)
         {
-            var tree = Find<AdvTree>(Tab, "trFunction");
+            ClickNode(Tab, name);
+        }
+
+        /// <summary>Clicks a node of the auto-trade tree under root as the mouse does.</summary>
+        public static void ClickNode(Control root, string name)
+        {
+            var tree = TestEnv.Find<AdvTree>(root, "trFunction");
             var node = (Node)tree.Nodes.Find(name, true).Single();
             typeof(AdvTree).GetMethod("OnNodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree,
                 new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, node.Bounds.X + 2, node.Bounds.Y + 2) });

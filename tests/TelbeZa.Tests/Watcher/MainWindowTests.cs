@@ -9,6 +9,7 @@ using TelbeZa.Common.Managers;
 using TelbeZa.DataModel.Enities;
 using TelbeZa.TradeHelper;
 using TelbeZa.Tests.Tasks;
+using TelbeZa.Tests.TaskUi;
 using TelbeZa.Watcher;
 using TelbeZa.Watcher.UserControls;
 using Xunit;
@@ -129,21 +130,36 @@ namespace TelbeZa.Tests.Watcher
             Assert.Equal(new[] { "BUY,600036,400,10.030,FILLED" }, TestEnv.Orders().Skip(before).ToArray());
         }
 
+        /// <summary>Presses Ctrl+H on the test's X display and pumps messages until the main window is shown or hidden.</summary>
+        private void PressCtrlH(bool shown)
+        {
+            System.Diagnostics.Process.Start("xdotool", "key ctrl+h").WaitForExit();
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (_form.Visible != shown && watch.ElapsedMilliseconds < 3000)
+            {
+                Application.DoEvents();
+            }
+        }
+
         [Fact]
-        public void CallBackHidesAndShowsTheOpenWindows()
+        public void CtrlHShowsTheWindowsTheHideNodeHidAndHidesThemAgain()
         {
             Open(false, false);
             var other = new Form();
             other.Show();
-            _form.CallBack();
+            AutoTradeTab.ClickNode(_form, "ndHide");
             Assert.False(_form.Visible);
-            Assert.False(other.Visible);
-            _form.CallBack();
+            Assert.True(other.Visible);
+
+            PressCtrlH(true);
             Assert.True(_form.Visible);
             Assert.True(other.Visible);
+            PressCtrlH(false);
+            Assert.False(_form.Visible);
+            Assert.False(other.Visible);
             other.Dispose();
         }
-    
+
         [Fact]
         public void AccountPanelShowsTheAccountTheOrderBridgeSendsAfterABuy()
         {
