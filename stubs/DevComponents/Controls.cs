@@ -54,21 +54,46 @@ namespace DevComponents.DotNetBar.Controls
 
     public class DataGridViewX : DataGridView
     {
-        // Mono reads a bound cell by the column's index into the first item's property list, which
-        // is wrong for a list of several task classes; the cell shows DataPropertyName of its own item.
+        // Mono reads a bound cell by the column's index into the property list of the list's
+        // current first item, an index taken when the grid was bound: wrong, and throwing, for a list
+        // of several task classes. The grid's text cells read DataPropertyName of their own row's item.
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell))
+            {
+                e.Column.CellTemplate = new BoundTextBoxCell();
+            }
+            base.OnColumnAdded(e);
+        }
+
+        // The cell's value is shown as it is; Mono's own formatting would convert it with the
+        // converter of that wrong property.
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             string name = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].DataPropertyName : null;
             object item = e.RowIndex >= 0 && e.RowIndex < Rows.Count ? Rows[e.RowIndex].DataBoundItem : null;
             if (!string.IsNullOrEmpty(name) && item != null)
             {
-                var property = System.ComponentModel.TypeDescriptor.GetProperties(item)[name];
-                object value = property == null ? null : property.GetValue(item);
-                var formattable = value as System.IFormattable;
-                e.Value = formattable != null && !string.IsNullOrEmpty(e.CellStyle.Format) ? formattable.ToString(e.CellStyle.Format, e.CellStyle.FormatProvider) : System.Convert.ToString(value);
+                var formattable = e.Value as System.IFormattable;
+                e.Value = formattable != null && !string.IsNullOrEmpty(e.CellStyle.Format) ? formattable.ToString(e.CellStyle.Format, e.CellStyle.FormatProvider) : System.Convert.ToString(e.Value);
                 e.FormattingApplied = true;
             }
             base.OnCellFormatting(e);
+        }
+
+        private class BoundTextBoxCell : DataGridViewTextBoxCell
+        {
+            protected override object GetValue(int rowIndex)
+            {
+                string name = OwningColumn != null ? OwningColumn.DataPropertyName : null;
+                object item = DataGridView != null && rowIndex >= 0 && rowIndex < DataGridView.Rows.Count ? DataGridView.Rows[rowIndex].DataBoundItem : null;
+                if (string.IsNullOrEmpty(name) || item == null)
+                {
+                    return base.GetValue(rowIndex);
+                }
+                var property = System.ComponentModel.TypeDescriptor.GetProperties(item)[name];
+                return property == null ? null : property.GetValue(item);
+            }
         }
     }
 

@@ -8,6 +8,7 @@ using TelbeZa.Common;
 using TelbeZa.Common.Managers;
 using TelbeZa.DataModel.Interfaces;
 using TelbeZa.ServiceBLL.Task.SimpleTask;
+using TelbeZa.ServiceBLL.Task.WarehouseTask;
 using TelbeZa.Tests.Tasks;
 using TelbeZa.Watcher;
 using Xunit;
@@ -111,6 +112,24 @@ namespace TelbeZa.Tests.TaskUi
             DataGridViewRow row = _tab.Grid.Rows.Cast<DataGridViewRow>().Single();
             Assert.Equal(new object[] { "1", task.TaskTypeString, "待监视", "600000", "10.1" },
                 new[] { "colNum", "colType", "colStatus", "colCode", "colPrice" }.Select(c => row.Cells[c].FormattedValue).ToArray());
+        }
+
+        [Fact]
+        public void GridShowsAndPaintsTasksOfEveryClassAddedToTheEmptyList()
+        {
+            // The grid met the empty list first, then a buy task, then tasks of two other classes.
+            AddBuyTask();
+            ITask[] others = { new IncreaseTask { StockCode = "000002", StockName = "万科A" }, new ReduceTask { StockCode = "600036", StockName = "招商银行" } };
+            foreach (ITask task in others)
+            {
+                TaskManager.Instance.AddTask(task);
+            }
+            using (var bitmap = new System.Drawing.Bitmap(_tab.Grid.Width, _tab.Grid.Height))
+            {
+                _tab.Grid.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, bitmap.Width, bitmap.Height));
+            }
+            Assert.Equal(TaskManager.Instance.Tasks.Select(t => t.StockCode + " " + t.TaskTypeString),
+                _tab.Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colCode"].Value + " " + r.Cells["colType"].FormattedValue));
         }
 
         [Fact]
