@@ -57,8 +57,8 @@ static struct feed_slot {
     struct quote_item items[MAX_POS];
 } feed_slots[FEED_SLOTS];
 
-void *window_domain(void);
-void send_window_message(void *domain, void *hwnd, int32_t msg, intptr_t wparam, intptr_t lparam);
+int32_t window_domain(void);
+void send_window_message(int32_t domain, void *hwnd, int32_t msg, intptr_t wparam, intptr_t lparam);
 
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
 static int ready;
@@ -66,7 +66,8 @@ static double cash;
 static struct position pos[MAX_POS];
 static int npos;
 
-static void *quote_wnd, *quote_domain;
+static void *quote_wnd;
+static int32_t quote_domain;
 static int quote_account;
 static int feeding, filled_since_feed;
 static pthread_cond_t fill_cond = PTHREAD_COND_INITIALIZER;
@@ -247,7 +248,8 @@ static void *feed(void *arg)
 {
     int next = 0;
     struct timespec until;
-    void *wnd, *domain;
+    void *wnd;
+    int32_t domain;
 
     pthread_mutex_lock(&lock);
     for (;;) {

@@ -19,11 +19,12 @@
 #define WM_HOTKEY 0x0312
 #define MAX_KEYS 64
 
-void *window_domain(void);
-void send_window_message(void *domain, void *hwnd, int32_t msg, intptr_t wparam, intptr_t lparam);
+int32_t window_domain(void);
+void send_window_message(int32_t domain, void *hwnd, int32_t msg, intptr_t wparam, intptr_t lparam);
 
 static struct hot_key {
-    void *hwnd, *domain;
+    void *hwnd;
+    int32_t domain;
     int id, modifiers, vk;
     unsigned int keycode, mask;
 } keys[MAX_KEYS];

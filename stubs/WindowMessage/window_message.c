@@ -5,7 +5,7 @@
  * calls Mono's embedding API, which the mono executable exports, to run
  * System.Windows.Forms' XplatUI.SendMessage in the application domain that
  * handed over the window (the root domain when the program runs; a test
- * runner's own domain under test). Called from a thread other than
+ * runner's own domain under test), unless that domain has been unloaded. Called from a thread other than
  * the window's, Mono queues the message to the window's thread and returns at
  * once; the window's WndProc then runs on its own thread. A window that no
  * longer exists gets nothing, as SendMessage to a destroyed window does.
@@ -21,6 +21,8 @@ typedef struct _MonoMethod MonoMethod;
 typedef struct _MonoObject MonoObject;
 
 extern MonoDomain *mono_domain_get(void);
+extern int32_t mono_domain_get_id(MonoDomain *domain);
+extern MonoDomain *mono_domain_get_by_id(int32_t domain_id);
 extern MonoThread *mono_thread_attach(MonoDomain *domain);
 extern void mono_thread_detach(MonoThread *thread);
 extern MonoImage *mono_image_loaded(const char *name);
@@ -35,22 +37,29 @@ static MonoMethod *find(MonoImage *image, const char *klass, const char *method,
 }
 
 /* The domain of the managed code calling in: the one to send its window's messages in. */
-void *window_domain(void)
+int32_t window_domain(void)
 {
-    return mono_domain_get();
+    return mono_domain_get_id(mono_domain_get());
 }
 
-/* Sends msg to the window hwnd of domain. Called only on the stand-ins' own threads. */
-void send_window_message(void *domain, void *hwnd, int32_t msg, intptr_t wparam, intptr_t lparam)
+/* Sends msg to the window hwnd of that domain. Called only on the stand-ins' own threads. */
+void send_window_message(int32_t domain_id, void *hwnd, int32_t msg, intptr_t wparam, intptr_t lparam)
 {
-    MonoThread *thread = mono_thread_attach(domain);
-    MonoImage *image = mono_image_loaded("System.Windows.Forms");
-    MonoMethod *alive = image ? find(image, "Hwnd", "ObjectFromHandle", 1) : NULL;
-    MonoMethod *send = image ? find(image, "XplatUI", "SendMessage", 4) : NULL;
+    MonoDomain *domain = mono_domain_get_by_id(domain_id);
+    MonoThread *thread;
+    MonoImage *image;
+    MonoMethod *alive = NULL, *send = NULL;
     MonoObject *exc = NULL;
     void *check[] = { &hwnd };
     void *args[] = { &hwnd, &msg, &wparam, &lparam };
 
+    if (!domain)
+        return;
+    thread = mono_thread_attach(domain);
+    if ((image = mono_image_loaded("System.Windows.Forms")) != NULL) {
+        alive = find(image, "Hwnd", "ObjectFromHandle", 1);
+        send = find(image, "XplatUI", "SendMessage", 4);
+    }
     if (alive && send && mono_runtime_invoke(alive, NULL, check, &exc) && !exc)
         mono_runtime_invoke(send, NULL, args, &exc);
     mono_thread_detach(thread);
