@@ -276,7 +276,6 @@ void InitReceiveQuote(void *hQuoteWnd, int zhuShouHao)
 {
     pthread_t thread;
     pthread_mutex_lock(&lock);
-    init_account();
     quote_wnd = hQuoteWnd;
     quote_domain = window_domain();
     quote_account = zhuShouHao;

@@ -14,7 +14,6 @@
 #include <poll.h>
 #include <pthread.h>
 #include <stdint.h>
-#include <stdlib.h>
 
 #define WM_HOTKEY 0x0312
 #define MAX_KEYS 64
@@ -87,7 +86,7 @@ static void grab(unsigned int keycode, unsigned int mask, int on)
 int RegisterHotKey(void *hWnd, int id, int fsModifiers, int vk)
 {
     pthread_t thread;
-    unsigned int mask = 0, keycode = 0;
+    unsigned int mask, keycode;
     KeySym sym = NoSymbol;
     int (*old)(Display *, XErrorEvent *);
     int ok = 0;

@@ -134,11 +134,7 @@ namespace TelbeZa.Tests.Watcher
         private void PressCtrlH(bool shown)
         {
             System.Diagnostics.Process.Start("xdotool", "key ctrl+h").WaitForExit();
-            var watch = System.Diagnostics.Stopwatch.StartNew();
-            while (_form.Visible != shown && watch.ElapsedMilliseconds < 3000)
-            {
-                Application.DoEvents();
-            }
+            AutoTradeTab.Pump(3, () => _form.Visible == shown);
         }
 
         [Fact]
@@ -171,11 +167,7 @@ namespace TelbeZa.Tests.Watcher
 
             // Order.dll sends the account to the main window; the panel shows it on its next tick.
             Func<DataGridViewRow> row = () => grid.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => "600941".Equals(r.Cells[0].Value));
-            var watch = System.Diagnostics.Stopwatch.StartNew();
-            while ((row() == null || Find<Label>(panel, "lblAvailMoney").Text != avail) && watch.ElapsedMilliseconds < 3000)
-            {
-                Application.DoEvents();
-            }
+            AutoTradeTab.Pump(3, () => row() != null && Find<Label>(panel, "lblAvailMoney").Text == avail);
             var info = TradeHelperService.Instance.AccountInfo;
             Assert.Equal(new[] { info.TotalMoney, info.AvailMoney, info.StockValue, info.FrozenMoney }.Select(v => v.ToString("N2")),
                 new[] { "lblTotalMoney", "lblAvailMoney", "lblStockValue", "lblFrozenMoney" }.Select(name => Find<Label>(panel, name).Text));
