@@ -59,43 +59,43 @@ namespace TelbeZa.ServiceBLL.Managers
                 List<StockEnitity> lstSE = new List<StockEnitity>();
                 StockEnitity model = _quStocks.Dequeue();
 
-                // Aggregate starts from "" and prefixes a comma, so the joined string starts with
-                // "," and Split always yields an empty entry. For codes "A,B" and "B" the result
-                // is ",A,B,B", which gives "", "A" and "B" after Distinct.
-                var strs = this._handlers.Aggregate("", (T1, T2) => { return T1 + "," + T2.StockCodes; }).Split(',').Distinct();
-                foreach (var s in strs)
+                // The handler list is copied under the lock so registrations on other threads
+                // cannot change it during the pass.
+                List<IStockMonitorHandler> handlers;
+                lock (_dataLocker)
                 {
-                    // Every entry carries the code of the loaded file, not the loop value s, so
-                    // the list holds one identical copy per distinct code.
-                    StockEnitity se = new StockEnitity()
-                    {
-                        StockCode = stockCode,
-                        BuyPrice1 = model.BuyPrice1,
-                        BuyPrice2 = model.BuyPrice2,
-                        BuyPrice3 = model.BuyPrice3,
-                        BuyPrice4 = model.BuyPrice4,
-                        BuyPrice5 = model.BuyPrice5,
-                        CurrentPrice = model.CurrentPrice,
-                        SellPrice1 = model.SellPrice1,
-                        SellPrice2 = model.SellPrice2,
-                        SellPrice3 = model.SellPrice3,
-                        SellPrice4 = model.SellPrice4,
-                        SellPrice5 = model.SellPrice5,
-                        IsEmulator = true
-                    };
-                    lstSE.Add(se);
+                    handlers = _handlers.ToList();
                 }
 
-                if (lstSE.Count == 0) return;
-
-                // Runs backward so RemoveAt on a disposed handler does not shift the entries still
-                // to be visited.
-                for (int i = _handlers.Count - 1; i >= 0; i--)
+                // Every entry carries the code of the loaded file, so one entry serves every handler.
+                StockEnitity se = new StockEnitity()
                 {
-                    var handler = _handlers[i];
+                    StockCode = stockCode,
+                    BuyPrice1 = model.BuyPrice1,
+                    BuyPrice2 = model.BuyPrice2,
+                    BuyPrice3 = model.BuyPrice3,
+                    BuyPrice4 = model.BuyPrice4,
+                    BuyPrice5 = model.BuyPrice5,
+                    CurrentPrice = model.CurrentPrice,
+                    SellPrice1 = model.SellPrice1,
+                    SellPrice2 = model.SellPrice2,
+                    SellPrice3 = model.SellPrice3,
+                    SellPrice4 = model.SellPrice4,
+                    SellPrice5 = model.SellPrice5,
+                    IsEmulator = true
+                };
+                lstSE.Add(se);
+
+                // Disposed handlers are taken off the shared list under the lock.
+                for (int i = handlers.Count - 1; i >= 0; i--)
+                {
+                    var handler = handlers[i];
                     if (handler.IsDisposed)
                     {
-                        _handlers.RemoveAt(i);
+                        lock (_dataLocker)
+                        {
+                            _handlers.Remove(handler);
+                        }
                     }
                     else
                     {
@@ -111,9 +111,11 @@ namespace TelbeZa.ServiceBLL.Managers
         public void Start()
         {
             bStart = true;
-            // RunWorkerAsync throws if the worker is already busy, so Start must not be called
-            // while a pass is running.
-            backGroundWorker.RunWorkerAsync();
+            // If a pass is still running, its completion starts the next pass since bStart is set.
+            if (!backGroundWorker.IsBusy)
+            {
+                backGroundWorker.RunWorkerAsync();
+            }
         }
         public void Stop()
         {
