@@ -84,7 +84,8 @@ namespace TelbeZa.ServiceBLL.DataEnity
                     // still the initial one.
                     if (_nextSellPrice != (BasePrice*(1 + UpRange1/100)).DecimalLen(2))
                     {
-                        if (entity.CurrentPrice >= (upPrice1 * (1 + UpRange1/100 + UpRange2/100)).DecimalLen(2))
+                        if (entity.CurrentPrice >= (upPrice1 * (1 + UpRange1/100 + UpRange2/100)).DecimalLen(2)
+                            && (upPrice1 * (1 + UpRange1/100 + UpRange2/100)).DecimalLen(2) > upPrice1)
                         {
                             bMeetCondition = true;
                             _nextSellPrice = upPrice2;
@@ -98,7 +99,8 @@ namespace TelbeZa.ServiceBLL.DataEnity
                     }
                     else
                     {
-                        if (entity.CurrentPrice >= (upPrice1*(1 + UpRange1/100 + UpRange2/100)).DecimalLen(2))
+                        if (entity.CurrentPrice >= (upPrice1*(1 + UpRange1/100 + UpRange2/100)).DecimalLen(2)
+                            && (upPrice1*(1 + UpRange1/100 + UpRange2/100)).DecimalLen(2) > upPrice1)
                         {
                             _nextSellPrice = upPrice2;
                             bMeetCondition = true;
