@@ -446,7 +446,7 @@ namespace TelbeZa.ServiceBLL
                                             SuddentlyUp = preInfo.CurrentPrice,
                                             CurrentPrice = preInfo.SuddentlyDown,
                                             TurningDown = preInfo.TurningDown * (1 - range / 100.0),
-                                            TurningUp = preInfo.SuddentlyUp * (1 + turning / 100.0)
+                                            TurningUp = preInfo.CurrentPrice * (1 + turning / 100.0)
                                         };
                                     }
                                 }
