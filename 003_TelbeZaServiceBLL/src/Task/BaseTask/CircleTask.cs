@@ -1546,7 +1546,8 @@ namespace TelbeZa.ServiceBLL.Task.BaseTask
             }
             catch (Exception)
             {
-                
+                // Shows 异常 in the task list; Exception has ChaseSell's value, so trading goes on.
+                ResultState = TaskResult.Exception;
             }
             finally
             {
