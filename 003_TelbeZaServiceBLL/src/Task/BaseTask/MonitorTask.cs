@@ -124,7 +124,7 @@ namespace TelbeZa.ServiceBLL.Task.BaseTask
             }
             catch (Exception)
             {
-
+                ResultState = TaskResult.Exception;
             }
             finally
             {
