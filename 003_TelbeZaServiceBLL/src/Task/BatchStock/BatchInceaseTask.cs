@@ -157,7 +157,7 @@ namespace TelbeZa.ServiceBLL.Task.BatchStock
         /// <param name="name">股票名称</param>
         protected override void SetSubStockName(string name)
         {
-            base.SetSubStockCode(name);
+            base.SetSubStockName(name);
             this.firstTask.StockName = name;
             this.profit1.StockName = name;
             this.profit2.StockName = name;
