@@ -230,14 +230,16 @@ namespace TelbeZa.ServiceBLL.Task.HighTask
                         int ta = (int)topTrans1.TransAmount;
 
                         ta = GetSellAmount(entity, ta);
-                        CheckSellTrans(entity, ta);
-                        bTopReduce = true;
-                        ResultState = TaskResult.Sell;
-                        profitTopBuy.OriginalPrice = (entity.CurrentPrice * (1 - DownRange / 100)).DecimalLen(2);
-                        // The stage 1 buy-back copies the turning settings of buyTrans, not the
-                        // TopTurningRange values.
-                        profitTopBuy.IsBack = buyTrans.IsBack;
-                        profitTopBuy.TurningRange = buyTrans.TurningRange;
+                        if (CheckSellTrans(entity, ta))
+                        {
+                            bTopReduce = true;
+                            ResultState = TaskResult.Sell;
+                            profitTopBuy.OriginalPrice = (entity.CurrentPrice * (1 - DownRange / 100)).DecimalLen(2);
+                            // The stage 1 buy-back copies the turning settings of buyTrans, not the
+                            // TopTurningRange values.
+                            profitTopBuy.IsBack = buyTrans.IsBack;
+                            profitTopBuy.TurningRange = buyTrans.TurningRange;
+                        }
                     }
                 }
 
