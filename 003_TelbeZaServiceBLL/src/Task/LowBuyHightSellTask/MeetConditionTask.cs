@@ -509,9 +509,10 @@ namespace TelbeZa.ServiceBLL.Task.LowBuyHightSellTask
                     if (item.ResultState == TaskResult.NONE || item.ResultState == TaskResult.STATECHANGE || item.ResultState == TaskResult.LOW)
                         item.DoAction(entity);
                 }
-                // STOP is tested first, so if all four are stopped the rule stops even though the
-                // UP test below would also pass.
-                if (lstProfitProfitMeetTask.All(T => T.ResultState == TaskResult.STOP))
+                // STOP is tested first, so if all configured ones are stopped the rule stops even
+                // though the UP test below would also pass.
+                if (lstProfitProfitMeetTask.All(T => T.ResultState == TaskResult.STOP || (T.LeftOriginalPrice == 0 && T.RightOriginalPrice == 0))
+                    && lstProfitProfitMeetTask.Any(T => T.ResultState == TaskResult.STOP))
                 {
                     ResultState = TaskResult.STOP;
                 }
