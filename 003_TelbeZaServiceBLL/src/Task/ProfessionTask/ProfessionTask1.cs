@@ -305,7 +305,7 @@ namespace TelbeZa.ServiceBLL.Task.ProfessionTask
                         // This sells on the drop back when the second-tier profit sell never ran.
                         if (TopDeal2 == 3 && !bTopSell2)
                         {
-                            int sellAmount = (int)topTrans31.TransAmount;
+                            int sellAmount = (int)topTrans21.TransAmount;
                             sellAmount = GetSellAmount(entity, sellAmount);
                             CheckSellTrans(entity, sellAmount);
                             ResultState = TaskResult.StockTrans;
