@@ -418,8 +418,7 @@ namespace TelbeZa.ServiceBLL.Task.SimpleTask
             }
             catch (System.Exception)
             {
-
-
+                ResultState = TaskResult.TaskFail;
             }
             finally
             {
