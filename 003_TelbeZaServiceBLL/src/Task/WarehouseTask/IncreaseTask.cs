@@ -210,13 +210,17 @@ namespace TelbeZa.ServiceBLL.Task.WarehouseTask
         #endregion
 
         /// <summary>
-        /// Only the base trigger is reset here; the monitor and profit levels keep their state
-        /// unless the parent resets them.
+        /// The base trigger, the monitor and the profit levels are all reset here.
         /// </summary>
         public override void Reset()
         {
             base.Reset();
             baseTrans.Reset();
+            monitorTrans.Reset();
+            foreach (var profit in lstProfitTrans)
+            {
+                profit.Reset();
+            }
         }
 
         public override void ReadXml(XmlNode xmlNode)
