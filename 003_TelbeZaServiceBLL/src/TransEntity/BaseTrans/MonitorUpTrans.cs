@@ -15,6 +15,8 @@ namespace TelbeZa.ServiceBLL.TransEntity.BaseTrans {
                 return false;
             if (isMeet)
                 return true;
+            if (currentPrice == 0)
+                return false;
             // 比最低价低，刷新最低价
             if (rearchPrice == 0 || currentPrice < rearchPrice) {
                 rearchPrice = currentPrice;
