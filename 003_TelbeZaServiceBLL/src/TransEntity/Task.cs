@@ -451,13 +451,13 @@ namespace TelbeZa.ServiceBLL.TransEntity
                 // This is integer division on whole currency units over whole cents per share,
                 // then scaled back to lots of 100. Example: balance 10000 at price 12.34 gives
                 // 10000 / 1234 = 8, which becomes 800 shares. Convert.ToInt32 rounds to nearest
-                // (ties to even) rather than truncating. A price that rounds to 0 cents throws
-                // DivideByZeroException.
-                canBuyAmount = Convert.ToInt32(Balance) / Convert.ToInt32(buyPrice * 100) * 100;
+                // (ties to even) rather than truncating. A price that rounds to 0 cents gives
+                // 0 shares, so the buy is refused.
+                canBuyAmount = Convert.ToInt32(buyPrice * 100) == 0 ? 0 : Convert.ToInt32(Balance) / Convert.ToInt32(buyPrice * 100) * 100;
             }
             else
             {
-                canBuyAmount = Convert.ToInt32(money) / Convert.ToInt32(buyPrice * 100) * 100;
+                canBuyAmount = Convert.ToInt32(buyPrice * 100) == 0 ? 0 : Convert.ToInt32(money) / Convert.ToInt32(buyPrice * 100) * 100;
             }
             return canBuyAmount;
         }
