@@ -211,7 +211,7 @@ namespace TelbeZa.Watcher
             // must stay in step with this.
             task.StockPrice = Convert.ToDouble(this.lblCurrPrice.Text.Replace("▲", "").Replace("▼", ""));
             task.StockRange = this.lblRange.Text;
-            task.StockCode = this.txtCode.Text;
+            task.StockCode = _stockCode;
             task.StockName = this.lblStockName.Text;
             if (currentControl.ContextData != null)
             {
