@@ -31,7 +31,7 @@ namespace TelbeZa.Watcher
         }
         protected virtual void ReadTask(Control c, TelbeZa.DataModel.Interfaces.ITask task)
         {
-            if (c.Controls.Count > 0)
+            if (c.Controls.Count > 0 && !(c is NumericUpDown))
             {
                 foreach (Control mi in c.Controls)
                 {
@@ -139,7 +139,7 @@ namespace TelbeZa.Watcher
                         i++;
                 }
                 if (i >= cb.Items.Count)
-                    i = 0;
+                    i = cb.Items.Count > 0 ? 0 : -1;
                 cb.SelectedIndex = i;
             }
             else if (ctrl is ComboBoxEx)
@@ -163,7 +163,7 @@ namespace TelbeZa.Watcher
 
         protected virtual void WriteTask(Control c, ITask task)
         {
-            if (c.Controls.Count > 0)
+            if (c.Controls.Count > 0 && !(c is NumericUpDown))
             {
                 foreach (Control mi in c.Controls)
                 {
@@ -222,7 +222,7 @@ namespace TelbeZa.Watcher
             else if (ctrl is ComboBox)
             {
                 ComboBox cb = ctrl as ComboBox;
-                value = ((ComboItem)cb.SelectedItem).Value;
+                value = cb.SelectedItem == null ? null : ((ComboItem)cb.SelectedItem).Value;
             }
             else if (ctrl is ComboBoxEx)
             {
