@@ -161,12 +161,16 @@ namespace TelbeZa.Watcher.UserControls
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnBuy_Click(object sender, EventArgs e)
 		{
-			// Blocks, checking once a second, until a quote entity has been set.
-			while (_entity == null)
+			// Does nothing until a quote entity has been set.
+			if (_entity == null)
 			{
-				Thread.Sleep(1000);
+				return;
 			}
 			double buyPrice = GetBuyPrice(_entity);
+			if (Convert.ToInt32(buyPrice * 100.0) == 0)
+			{
+				return;
+			}
 			float accountInfo = StockOrder.GetAccountInfo("", 1, 0);
 			int quantity = 0;
 			int buyAmount = Convert.ToInt32(this.diBuyAmount.Value);
@@ -190,9 +194,9 @@ namespace TelbeZa.Watcher.UserControls
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btnSell_Click(object sender, EventArgs e)
 		{
-			while (_entity == null)
+			if (_entity == null)
 			{
-				Thread.Sleep(1000);
+				return;
 			}
 			double sellPrice = GetSellPrice(_entity);
 			int position = (int)StockOrder.GetPosInfo(_entity.StockCode, 1, 0);
