@@ -2538,7 +2538,7 @@ namespace TelbeZa.Watcher.UserControls {
             // 
             // 
             diPercent.ButtonFreeText.Shortcut = DevComponents.DotNetBar.eShortcut.F2;
-            diPercent.DisplayFormat = "なし";
+            diPercent.DisplayFormat = "0";
             diPercent.Increment = 1D;
             diPercent.Location = new System.Drawing.Point(641, 723);
             diPercent.Name = "diPercent";
