@@ -265,7 +265,8 @@ namespace TelbeZa.Watcher.UserControls
                 {
                     // Quotes for the four index codes always go to SetStock, whichever entry is
                     // being watched. Any other code is shown only when it equals the trimmed text
-                    // box content, and _entity keeps the last such quote.
+                    // box content, alone or with the CodeSZ or CodeSH prefix, and _entity keeps
+                    // the last such quote.
                     switch (entity.StockCode)
                     {
                         case StockConsts.CodeSSE:
@@ -279,7 +280,7 @@ namespace TelbeZa.Watcher.UserControls
                         default:
                             {
                                 var code = txtCode.Text.Trim();
-                                if (entity.StockCode == code || entity.StockCode == code)
+                                if (entity.StockCode == code || entity.StockCode == StockConsts.CodeSZ + code || entity.StockCode == StockConsts.CodeSH + code)
                                 {
                                     _entity = entity;
                                     SetStock(entity);
