@@ -791,7 +791,7 @@ namespace TelbeZa.ServiceBLL
                                             SuddentlyUp = tmpa.CurrentPrice,
                                             CurrentPrice = tmpa.SuddentlyDown,
                                             TurningDown = tmpa.TurningDown * (1 - range / 100),
-                                            TurningUp = tmpa.SuddentlyUp * (1 + turning / 100),
+                                            TurningUp = tmpa.CurrentPrice * (1 + turning / 100),
                                         };
                                     }
                                 }
