@@ -71,7 +71,8 @@ namespace TelbeZa.ServiceBLL.Task.HighTask
                     {
                         int topStockAmount = (int)this.topTrans.TransAmount;
                         topStockAmount = GetSellAmount(entity, topStockAmount);
-                        this.CheckSellTrans(entity, topStockAmount);
+                        if (!this.CheckSellTrans(entity, topStockAmount))
+                            return;
                         this.bTopReduce = true;
                         ResultState = TaskResult.完成;//完成第一次交易
                         // Buy-back start is the sell price lowered by DownRange percent, rounded

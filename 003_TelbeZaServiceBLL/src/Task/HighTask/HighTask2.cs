@@ -79,7 +79,8 @@ namespace TelbeZa.ServiceBLL.Task.HighTask
                     {
                         int topStockAmount = (int)this.topTrans.TransAmount;//减仓多少股票
                         topStockAmount = GetSellAmount(entity, topStockAmount);
-                        this.CheckSellTrans(entity, topStockAmount);
+                        if (!this.CheckSellTrans(entity, topStockAmount))
+                            return;
                         this.bTopReduce = true;
                         ResultState = TaskResult.完成;//完成第一次交易
                         // Each level sits DownRange1, 2 or 3 percent under the sell price, rounded
