@@ -376,7 +376,7 @@ namespace TelbeZa.ServiceBLL.Task.ProfessionTask
                     {
                         if (TopDeal2==3 && !bTopSell2)
                         {
-                            int sellAmount = (int)topTrans31.TransAmount;
+                            int sellAmount = (int)topTrans21.TransAmount;
                             sellAmount = GetSellAmount(entity, sellAmount);
                             CheckSellTrans(entity, sellAmount);
                             ResultState = TaskResult.LowBuy;
