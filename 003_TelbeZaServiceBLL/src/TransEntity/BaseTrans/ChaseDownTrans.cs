@@ -9,7 +9,7 @@ namespace TelbeZa.ServiceBLL.TransEntity.BaseTrans {
         /// </summary>
         public override bool CheckTrans(double currentPrice) {
             // 在系统刚开启时，价格未加载时，会检测到<0
-            if (OriginalPrice > 0 && TransAmount > 0 && currentPrice < OriginalPrice) {
+            if (OriginalPrice > 0 && TransAmount > 0 && currentPrice > 0 && currentPrice < OriginalPrice) {
                 FininishTrans(currentPrice);
             }
             return isMeet;

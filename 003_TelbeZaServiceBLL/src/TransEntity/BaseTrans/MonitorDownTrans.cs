@@ -15,6 +15,8 @@ namespace TelbeZa.ServiceBLL.TransEntity.BaseTrans {
                 return false;
             if (isMeet)
                 return true;
+            if (currentPrice == 0)
+                return false;
             // 比最高价高，刷新最高价
             if (currentPrice > rearchPrice) {
                 rearchPrice = currentPrice;

@@ -17,6 +17,8 @@ namespace TelbeZa.ServiceBLL.TransEntity.BaseTrans {
             // 完成则返回
             if (isMeet)
                 return true;
+            if (currentPrice == 0)
+                return false;
             // 已经满足条件后，条件完全包含未满足条件
             if (isMeetCondition) {
                 if (rearchPrice == 0 || rearchPrice > currentPrice) {
