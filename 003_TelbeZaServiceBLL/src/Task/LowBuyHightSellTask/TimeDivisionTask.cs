@@ -163,7 +163,7 @@ namespace TelbeZa.ServiceBLL.Task.LowBuyHightSellTask
             }
             catch (Exception )
             {
-                
+                ResultState = TaskResult.完成;//完成为终止任务状态，提供异常终止任务
             }
             finally
             {

@@ -168,6 +168,7 @@ namespace TelbeZa.ServiceBLL.Task.MultiPriceTask
             }
             catch (System.Exception)
             {
+                ResultState = TaskResult.Failed;
             }
             finally
             {

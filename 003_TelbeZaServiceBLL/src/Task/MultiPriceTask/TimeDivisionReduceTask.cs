@@ -78,6 +78,7 @@ namespace TelbeZa.ServiceBLL.Task.MultiPriceTask
             }
             catch (Exception)
             {
+                ResultState = TaskResult.FailureWithCreateTask;
             }
             finally
             {

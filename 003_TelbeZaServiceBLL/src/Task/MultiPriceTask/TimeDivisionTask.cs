@@ -339,6 +339,7 @@ namespace TelbeZa.ServiceBLL.Task.MultiPriceTask
             }
             catch (System.Exception)
             {
+                ResultState = TaskResult.Failed;
             }
             finally
             {

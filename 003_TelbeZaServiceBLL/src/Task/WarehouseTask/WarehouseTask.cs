@@ -357,7 +357,7 @@ namespace TelbeZa.ServiceBLL.Task.WarehouseTask
             }
             catch (Exception)
             {
-                
+                ResultState = TaskResult.Fail;
             }
             finally
             {
