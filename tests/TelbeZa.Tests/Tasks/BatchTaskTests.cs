@@ -70,5 +70,15 @@ namespace TelbeZa.Tests.Tasks
             Assert.Equal(new[] { "SELL,600704,200,10.400,FILLED", "SELL,600704,300,9.900,FILLED" },
                 TaskJob.Feed("600704", 10.20, 10.60, 10.40, 9.90));
         }
+
+        [Fact]
+        public void KeepProfitWithoutABasePriceTakesATickWithoutHanging()
+        {
+            // As a new UcKeepProfit builds it before a base price is entered.
+            var task = new KeepProfitTask { SellCount = 200 };
+            var tick = System.Threading.Tasks.Task.Run(() => task.DoAction(TaskJob.Quote("600705", 10.20)));
+
+            Assert.True(tick.Wait(5000));
+        }
     }
 }
