@@ -25,6 +25,19 @@ namespace TelbeZa.Tests.Tasks
         }
 
         [Fact]
+        public void BuyTaskMonitorIgnoresAZeroPriceAndBuysOnTheRiseFromTheLow()
+        {
+            // As UcBuy builds it: buy 10,000 yuan once the price rises 3 % from its low under 10.
+            var buy = TaskJob.Add(new BuyTask { RightOriginalPrice = 10, RightRange = 3, RightTransAmount = 10000 }, "600103");
+
+            // A quote of 0 comes before the prices load; the low is then 9.80, and 10.10 is 3 % over it.
+            string[] orders = TaskJob.Run("600103", 0, 9.80, 10.10);
+            TaskJob.Remove(buy);
+
+            Assert.Equal(new[] { "BUY,600103,900,10.130,FILLED" }, orders);
+        }
+
+        [Fact]
         public void IncreaseTaskBuysAtTopPriceThenReduceTaskSellsOnRise()
         {
             // As UcIncreaseStock/UcReduceStock build them, amounts in shares: buy 900 at 10.50 or
