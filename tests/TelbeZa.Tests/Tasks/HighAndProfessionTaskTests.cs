@@ -71,6 +71,22 @@ namespace TelbeZa.Tests.Tasks
             }, "600714");
         }
 
+        [Fact]
+        public void ProfessionTask1SellsTheSecondTierAmountWhenThePriceFallsBackUnderTheSecondTier()
+        {
+            TaskJob.Hold("600719", 500);
+            TaskJob.Add(new ProfessionTask1
+            {
+                OriginalPrice = 10, BottomPrice = 8, LowestPrice = 9, TopUpRange = 2, TopTurningRange = 5,
+                TopRange1 = 20, TopRange21 = 30, TopRange22 = 35, TopRange31 = 40, TopRange32 = 45,
+                TopDeal2 = 3, TransAmount2 = 200, TransAmount3 = 300,
+                UpRange = 3, DownRange = 3, TransAmount = 100, TotalTransAmount = 300, ContinueTrans = 3
+            }, "600719");
+
+            // The second tier is 11.70 (30 % over 9.00): reached at 11.80, left at 11.50 before its 5 % pullback sale.
+            Assert.Equal(new[] { "SELL,600719,200,11.500,FILLED" }, TaskJob.Feed("600719", 10.00, 11.80, 11.50));
+        }
+
         // As UcProfessionCircularTransTwo builds it: top deals 3, 3 and 0, bottom deal 0 (clear).
         static ProfessionTask2 Profession2()
         {
