@@ -158,6 +158,10 @@ namespace TelbeZa.Tests.Core
             try
             {
                 var deadline = DateTime.Now.AddSeconds(10);
+                handler.Got.Wait(10000);
+                // Stopped and started again while the pass sleeps, as the auto-trade tab's buttons can.
+                emulator.Stop();
+                emulator.Start();
                 while (DateTime.Now < deadline && handler.Received.Select(s => s.CurrentPrice).Distinct().Count() < 2)
                 {
                     Thread.Sleep(100);
