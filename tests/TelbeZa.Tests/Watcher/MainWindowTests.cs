@@ -128,6 +128,11 @@ namespace TelbeZa.Tests.Watcher
                 Find<ButtonX>(calculator, "btnBuy").PerformClick();
             }
             Assert.Equal(new[] { "BUY,600036,400,10.030,FILLED" }, TestEnv.Orders().Skip(before).ToArray());
+
+            // At the limit up nobody sells: the first ask reads 0, and a buy places no order.
+            calculator.InvokeHandler(new[] { new StockEnitity { StockCode = "600036", CurrentPrice = 11.00, ClosePrice = 10.00, BuyPrice1 = 11.00 } });
+            Find<ButtonX>(calculator, "btnBuy").PerformClick();
+            Assert.Single(TestEnv.Orders().Skip(before));
         }
 
         /// <summary>Presses Ctrl+H on the test's X display and pumps messages until the main window is shown or hidden.</summary>
