@@ -4,7 +4,6 @@ using TelbeZa.Common;
 using TelbeZa.DataModel.Enities;
 using TelbeZa.ServiceBLL.Interface;
 using TelbeZa.TradeHelper;
-using System.Threading;
 using System.Runtime.CompilerServices;
 using System.Drawing;
 
