@@ -50,14 +50,14 @@ namespace TelbeZa.Watcher.UserControls
 			this.lblHighPrice.Text = entity.MaxPrice.ToString();
 			// The turning price is the high less numTurning percent, so a high of 20.00 at 5 gives
 			// 19.00.
-			this.lblTurning.Text = (entity.MaxPrice * Convert.ToDouble(1.0 - this.numTurning.Value / 100.0)).ToString("f2");
+			this.lblTurning.Text = (entity.MaxPrice * (1.0 - this.numTurning.Value / 100.0)).ToString("f2");
 			this.lblRHighPrice.Text = entity.MaxPrice.ToString();
-			this.lblRTurning.Text = (entity.MaxPrice * Convert.ToDouble(1.0 - this.numRTurning.Value / 100.0)).ToString("f2");
-			this.lblDynamicPrice.Text = (entity.MinPrice * Convert.ToDouble(1.0 + this.numTurning.Value / 100.0)).ToString("f2");
-			this.lblRDynamicPrice.Text = (entity.MinPrice * Convert.ToDouble(1.0 + this.numRTurning.Value / 100.0)).ToString("f2");
+			this.lblRTurning.Text = (entity.MaxPrice * (1.0 - this.numRTurning.Value / 100.0)).ToString("f2");
+			this.lblDynamicPrice.Text = (entity.MinPrice * (1.0 + this.numTurning.Value / 100.0)).ToString("f2");
+			this.lblRDynamicPrice.Text = (entity.MinPrice * (1.0 + this.numRTurning.Value / 100.0)).ToString("f2");
 			this.lblChase.Text = (entity.ClosePrice * (1.0 + this.numTurning.Value / 100.0)).ToString("f2");
 			this.lblHighSell.Text = (entity.ClosePrice * (1.0 + this.numRange.Value / 100.0 + this.numTurning2.Value / 100.0)).ToString("f2");
-			if (entity.MaxPrice > entity.ClosePrice * Convert.ToDouble(1.0 + (this.numRRange.Value + this.numRTurning.Value) / 100.0))
+			if (entity.MaxPrice > entity.ClosePrice * (1.0 + (this.numRRange.Value + this.numRTurning.Value) / 100.0))
 			{
 				this.lblRHighSell.Text = entity.CurrentPrice.ToString();
 			}
@@ -66,13 +66,13 @@ namespace TelbeZa.Watcher.UserControls
 			if (entity.CurrentPrice > Convert.ToDouble(this.lblUpTurning1.Text))
 			{
 				this.lblAboveTurning.Text = entity.CurrentPrice.ToString();
-				this.lblSell.Text = (entity.CurrentPrice * Convert.ToDouble(100.0 - this.numTurning.Value) / 100.0).ToString("f2");
+				this.lblSell.Text = (entity.CurrentPrice * (100.0 - this.numTurning.Value) / 100.0).ToString("f2");
 				return;
 			}
 			if (entity.CurrentPrice < Convert.ToDouble(this.lblDownTurning1.Text))
 			{
 				this.lblDownTurning.Text = entity.CurrentPrice.ToString();
-				this.lblBuy.Text = (entity.CurrentPrice * Convert.ToDouble(100.0 + this.numTurning.Value) / 100.0).ToString("f2");
+				this.lblBuy.Text = (entity.CurrentPrice * (100.0 + this.numTurning.Value) / 100.0).ToString("f2");
 			}
 		}
 
@@ -180,7 +180,7 @@ namespace TelbeZa.Watcher.UserControls
 				// Buys whole 100-share lots: the cash figure is divided by the cost of one lot and
 				// the result is multiplied back by 100. For example, 10000 at 12.34 gives a lot
 				// cost of 1234, which is 8 lots, or 800 shares.
-				quantity = Convert.ToInt32(buyAmount) / Convert.ToInt32(buyPrice * 100.0) * 100;
+				quantity = buyAmount / Convert.ToInt32(buyPrice * 100.0) * 100;
 			}
 			else
 			{
