@@ -126,7 +126,7 @@ namespace TelbeZa.TradeHelper
                 case StockOrder.RECEIVE_QUOTE_MSG:
                     // Integer division drops any trailing partial record. A payload under 116
                     // bytes gives zero, and then nothing is refreshed at all.
-                    int count = (int)copyData.cbData / StockOrder.QUOTE_ITEM_SIZE;
+                    int count = copyData.cbData / StockOrder.QUOTE_ITEM_SIZE;
                     if (count > 0)
                     {
                         QuoteItem[] array = new QuoteItem[count];
@@ -188,7 +188,7 @@ namespace TelbeZa.TradeHelper
                 stockEnitity.StockName = items[i].m_szStockMame;
                 stockEnitity.MarketValue = (double)(items[i].m_fPrice * items[i].m_fPositionVol);
                 stockEnitity.TotalQuantity = (int)items[i].m_fPositionVol;
-                stockEnitity.CurrentPrice = Math.Round((double)items[i].m_fPrice, 2);
+                stockEnitity.CurrentPrice = Math.Round(items[i].m_fPrice, 2);
                 // If the quote carries no position volume, quantity and market value are read from
                 // the position query instead.
                 if (stockEnitity.TotalQuantity == 0)

@@ -84,10 +84,8 @@ namespace TelbeZa.Watcher.UserControls
 
         public override string GetTypeString()
         {
-            // A throwaway instance is created only to read its type string through the Task base
-            // type.
-            var _mTask = new ProfessionTask1();
-            return ((TelbeZa.ServiceBLL.TransEntity.Task)_mTask).TaskTypeString;
+            // A throwaway instance is created only to read its type string.
+            return new ProfessionTask1().TaskTypeString;
         }
 
         /// <summary>

@@ -148,7 +148,7 @@ namespace TelbeZa.ServiceBLL.Task.HighTask
                 {
                     // Sell at most what the cycle still may sell; e.g. total 1000 with 300 already
                     // sold allows 700, then capped by the rule's amount.
-                    int sellStockAmount = (int)(this.TotalTransAmount - this.stockTransAmount);
+                    int sellStockAmount = this.TotalTransAmount - this.stockTransAmount;
                     if (sellStockAmount > this.sellTrans.TransAmount) sellStockAmount = (int)this.sellTrans.TransAmount;
                     sellStockAmount = GetSellAmount(entity, sellStockAmount);
                     if (this.CheckSellTrans(entity, sellStockAmount))
@@ -168,7 +168,7 @@ namespace TelbeZa.ServiceBLL.Task.HighTask
             {
                 // Buy size adds the net sold shares to the total, then is capped by the rule's
                 // amount; e.g. 1000 + 300 gives 1300, capped to TransAmount.
-                int buyStockAmount = (int)(this.TotalTransAmount + this.stockTransAmount);
+                int buyStockAmount = this.TotalTransAmount + this.stockTransAmount;
                 if (buyStockAmount > this.buyTrans.TransAmount) buyStockAmount = (int)this.buyTrans.TransAmount;
                 buyStockAmount = GetBuyAmountByStockAmount(entity, buyStockAmount);//计算买的数量
                 // The money-based buy is used only within the ContinueTrans limit and for 100

@@ -202,7 +202,7 @@ namespace TelbeZa.ServiceBLL.Task.HighTask
                 {
                     // Remaining sell room is total minus net sold, capped by the chosen level's
                     // amount.
-                    int sellStockAmount = (int)(this.TotalTransAmount - this.stockTransAmount);
+                    int sellStockAmount = this.TotalTransAmount - this.stockTransAmount;
                     if (sellStockAmount > _trans.TransAmount) sellStockAmount = (int)_trans.TransAmount;
                     sellStockAmount = GetSellAmount(entity, sellStockAmount);
                     if (this.CheckSellTrans(entity, sellStockAmount))
@@ -238,7 +238,7 @@ namespace TelbeZa.ServiceBLL.Task.HighTask
             {
                 // Buy size is total plus net sold, capped by the chosen level's amount; e.g. 1000
                 // + 200 gives 1200 before the cap.
-                int buyStockAmount = (int)(this.TotalTransAmount + this.stockTransAmount);
+                int buyStockAmount = this.TotalTransAmount + this.stockTransAmount;
                 if (buyStockAmount > _trans.TransAmount) buyStockAmount = (int)_trans.TransAmount;
                 buyStockAmount = GetBuyAmountByStockAmount(entity, buyStockAmount);//计算买入的股数量
                 if (this.continueDownAmount < this.ContinueTrans && buyStockAmount >= 100)
