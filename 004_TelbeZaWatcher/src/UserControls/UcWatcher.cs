@@ -335,9 +335,9 @@ namespace TelbeZa.Watcher.UserControls
             double buy = numBasePrice.Value * (100.0 + numTurning.Value) / 100.0;
             lblMoney.Text = amount.ToString("f3");
             lblBuyPrice.Text = buy.ToString("f3");
-            double u1 = ((buy * Convert.ToDouble(100 + numRange.Value)) / 100.0);
-            double u2 = ((u1 * Convert.ToDouble(100 + numRange.Value)) / 100.0);
-            double u3 = ((u2 * Convert.ToDouble(100 + numRange.Value)) / 100.0);
+            double u1 = ((buy * (100 + numRange.Value)) / 100.0);
+            double u2 = ((u1 * (100 + numRange.Value)) / 100.0);
+            double u3 = ((u2 * (100 + numRange.Value)) / 100.0);
             // Compounding by the same step: with buy 10.3 and range 2 the three upper levels are
             // 10.506, 10.716 and 10.930, each rounded for display only, so later levels use the
             // unrounded previous value.
@@ -347,9 +347,9 @@ namespace TelbeZa.Watcher.UserControls
             // The first upper turning level adds the second turning step on top of the range from
             // the buy price. With buy 10.3, range 2 and numTurning2 1: 10.3 * 1.03 = 10.609, then
             // 10.821 and 11.038.
-            double t1 = ((buy * Convert.ToDouble(100 + numRange.Value + numTurning2.Value)) / 100.0);
-            double t2 = ((t1 * Convert.ToDouble(100 + numRange.Value)) / 100.0);
-            double t3 = ((t2 * Convert.ToDouble(100 + numRange.Value)) / 100.0);
+            double t1 = ((buy * (100 + numRange.Value + numTurning2.Value)) / 100.0);
+            double t2 = ((t1 * (100 + numRange.Value)) / 100.0);
+            double t3 = ((t2 * (100 + numRange.Value)) / 100.0);
             lblUpTurning1.Text = t1.ToString("f3");
             lblUpTurning2.Text = t2.ToString("f3");
             lblUpTurning3.Text = t3.ToString("f3");
@@ -357,9 +357,9 @@ namespace TelbeZa.Watcher.UserControls
             // above uses numTurning. With base 10 and numTurning2 1 this gives 9.9. The lower
             // range levels are then 9.702, 9.508 and 9.318 for range 2.
             double sell = (numBasePrice.Value * (100.0 - numTurning2.Value))  / 100.0;
-            double t4 = ((sell * Convert.ToDouble(100 - numRange.Value)) / 100.0);
-            double t5 = ((t4 * Convert.ToDouble(100 - numRange.Value)) / 100.0);
-            double t6 = ((t5 * Convert.ToDouble(100 - numRange.Value)) / 100.0);
+            double t4 = ((sell * (100 - numRange.Value)) / 100.0);
+            double t5 = ((t4 * (100 - numRange.Value)) / 100.0);
+            double t6 = ((t5 * (100 - numRange.Value)) / 100.0);
             lblSellPrice.Text = sell.ToString("f3");
             lblDownRange1.Text = t4.ToString("f3");
             lblDownRange2.Text = t5.ToString("f3");
@@ -367,9 +367,9 @@ namespace TelbeZa.Watcher.UserControls
             // The first lower turning level subtracts the range and numTurning from the sell
             // price. With sell 9.9, range 2 and turning 3: 9.9 * 0.95 = 9.405, then 9.217 and
             // 9.033. A range of 100 or more makes the lower levels zero or negative.
-            double d1 = ((sell * Convert.ToDouble(100 - numRange.Value - numTurning.Value)) / 100.0);
-            double d2 = ((d1 * Convert.ToDouble(100 - numRange.Value)) / 100.0);
-            double d3 = ((d2 * Convert.ToDouble(100 - numRange.Value)) / 100.0);
+            double d1 = ((sell * (100 - numRange.Value - numTurning.Value)) / 100.0);
+            double d2 = ((d1 * (100 - numRange.Value)) / 100.0);
+            double d3 = ((d2 * (100 - numRange.Value)) / 100.0);
             lblDownTurning1.Text = d1.ToString("f3");
             lblDownTurning2.Text = d2.ToString("f3");
             lblDownTurning3.Text = d3.ToString("f3");
@@ -389,31 +389,31 @@ namespace TelbeZa.Watcher.UserControls
             // The right panel steps every level straight from the base price, with no separate buy
             // or sell price. With base 10 and range 2 the upper range levels are 10.2, 10.404 and
             // 10.612.
-            double u1 = (Convert.ToDouble(numRBasePrice.Value) * Convert.ToDouble(100 + numRRange.Value) / 100.0);
-            double u2 = (u1 * Convert.ToDouble(100 + numRRange.Value) / 100.0);
-            double u3 = (u2 * Convert.ToDouble(100 + numRRange.Value) / 100.0);
+            double u1 = (numRBasePrice.Value * (100 + numRRange.Value) / 100.0);
+            double u2 = (u1 * (100 + numRRange.Value) / 100.0);
+            double u3 = (u2 * (100 + numRRange.Value) / 100.0);
             lblRUpRange1.Text = u1.ToString("f3");
             lblRUpRange2.Text = u2.ToString("f3");
             lblRUpRange3.Text = u3.ToString("f3");
             // d1..d3 here are the upper turning levels, starting at range plus turning above base.
             // With base 10, range 2 and turning 1: 10.3, 10.506, 10.716.
-            double d1 = (Convert.ToDouble(numRBasePrice.Value) * Convert.ToDouble(100 + numRRange.Value + numRTurning.Value) / 100.0);
-            double d2 = (d1 * Convert.ToDouble(100 + numRRange.Value) / 100.0);
-            double d3 = (d2 * Convert.ToDouble(100 + numRRange.Value) / 100.0);
+            double d1 = (numRBasePrice.Value * (100 + numRRange.Value + numRTurning.Value) / 100.0);
+            double d2 = (d1 * (100 + numRRange.Value) / 100.0);
+            double d3 = (d2 * (100 + numRRange.Value) / 100.0);
             lblRUpTurning1.Text = d1.ToString("f3");
             lblRUpTurning2.Text = d2.ToString("f3");
             lblRUpTurning3.Text = d3.ToString("f3");
-            double t1 = (Convert.ToDouble(numRBasePrice.Value) * Convert.ToDouble(100 - numRRange.Value) / 100.0);
-            double t2 = (t1 * Convert.ToDouble(100 - numRRange.Value) / 100.0);
-            double t3 = (t2 * Convert.ToDouble(100 - numRRange.Value) / 100.0);
+            double t1 = (numRBasePrice.Value * (100 - numRRange.Value) / 100.0);
+            double t2 = (t1 * (100 - numRRange.Value) / 100.0);
+            double t3 = (t2 * (100 - numRRange.Value) / 100.0);
             lblRDownRange1.Text = t1.ToString("f3");
             lblRDownRange2.Text = t2.ToString("f3");
             lblRDownRange3.Text = t3.ToString("f3");
             // r1..r3 are the lower turning levels. With base 10, range 2 and turning 1: 9.7,
             // 9.506, 9.316.
-            double r1 = (Convert.ToDouble(numRBasePrice.Value) * Convert.ToDouble(100 - numRRange.Value - numRTurning.Value) / 100.0);
-            double r2 = (r1 * Convert.ToDouble(100 - numRRange.Value) / 100.0);
-            double r3 = (r2 * Convert.ToDouble(100 - numRRange.Value) / 100.0);
+            double r1 = (numRBasePrice.Value * (100 - numRRange.Value - numRTurning.Value) / 100.0);
+            double r2 = (r1 * (100 - numRRange.Value) / 100.0);
+            double r3 = (r2 * (100 - numRRange.Value) / 100.0);
             lblRDownTurning1.Text = r1.ToString("f3");
             lblRDownTurning2.Text = r2.ToString("f3");
             lblRDownTurning3.Text = r3.ToString("f3");
