@@ -22,8 +22,7 @@ namespace TelbeZa.Watcher.UserControls
         public override string GetTypeString()
         {
             // The type string is read from a throwaway instance.
-            var task = new BatchInceaseTask();
-            return task.TaskTypeString;
+            return new BatchInceaseTask().TaskTypeString;
         }
 
         /// <summary>

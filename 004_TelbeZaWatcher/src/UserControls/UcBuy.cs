@@ -47,8 +47,7 @@ namespace TelbeZa.Watcher.UserControls
         /// <returns></returns>
         public override string GetTypeString()
         {
-            BuyTask obj = new BuyTask();
-            return obj.TaskTypeString;
+            return new BuyTask().TaskTypeString;
         }
 
         /// <summary>

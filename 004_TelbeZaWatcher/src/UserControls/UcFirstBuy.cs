@@ -92,8 +92,7 @@ namespace TelbeZa.Watcher.UserControls
         public override string GetTypeString()
         {
             // A throwaway instance is created only to read its TaskTypeString.
-            FirstBuyTask newTask = new FirstBuyTask();
-            return newTask.TaskTypeString;
+            return new FirstBuyTask().TaskTypeString;
         }
 
         public override void SetTask(ITask task)

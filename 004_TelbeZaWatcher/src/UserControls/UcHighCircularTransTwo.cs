@@ -21,8 +21,7 @@ namespace TelbeZa.Watcher.UserControls
 
         public override string GetTypeString()
         {
-            var t = new HighTask2();
-            return t.TaskTypeString;
+            return new HighTask2().TaskTypeString;
         }
 
         public override void SetTask(ITask task)

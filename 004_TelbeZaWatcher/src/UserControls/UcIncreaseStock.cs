@@ -25,9 +25,7 @@ namespace TelbeZa.Watcher.UserControls
         public override string GetTypeString()
         {
             // A throwaway instance is created only to read its type string.
-            IncreaseTask task = new IncreaseTask();
-
-            return task.TaskTypeString;
+            return new IncreaseTask().TaskTypeString;
         }
 
         public override void SetTask(DataModel.Interfaces.ITask task)

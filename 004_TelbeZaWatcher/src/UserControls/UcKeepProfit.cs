@@ -277,8 +277,7 @@ namespace TelbeZa.Watcher.UserControls
         {
             // Reads the type string from a throwaway task so the panel always reports the same
             // string as the task it builds.
-            KeepProfitTask entity = new KeepProfitTask();
-            return entity.TaskTypeString;
+            return new KeepProfitTask().TaskTypeString;
         }
 
         /// <summary>

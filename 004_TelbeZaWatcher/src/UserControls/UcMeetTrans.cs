@@ -48,8 +48,7 @@ namespace TelbeZa.Watcher.UserControls
         public override string GetTypeString()
         {
             // A new instance is built only to read its type string.
-            var _mct = new MeetConditionTask();
-            return _mct.TaskTypeString;
+            return new MeetConditionTask().TaskTypeString;
         }
 
         public override void SetTask(TelbeZa.DataModel.Interfaces.ITask task)

@@ -42,8 +42,7 @@ namespace TelbeZa.Watcher.UserControls
 		/// </summary>
 		public override string GetTypeString()
 		{
-			ReduceTask task = new ReduceTask();
-			return task.TaskTypeString;
+			return new ReduceTask().TaskTypeString;
 		}
 
 		public override void SetTask(ITask task)

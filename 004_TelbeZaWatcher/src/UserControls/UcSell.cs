@@ -94,8 +94,7 @@ namespace TelbeZa.Watcher.UserControls
         /// </summary>
         public override string GetTypeString()
         {
-            SellTask task = new SellTask();
-            return task.TaskTypeString;
+            return new SellTask().TaskTypeString;
         }
 
         /// <summary>

@@ -70,8 +70,7 @@ namespace TelbeZa.Watcher.UserControls
         public override string GetTypeString()
         {
             // A throwaway task is created only to read its type string.
-            MultiPriceFirstBuyTask task = new MultiPriceFirstBuyTask();
-            return task.TaskTypeString;
+            return new MultiPriceFirstBuyTask().TaskTypeString;
         }
 
         public override void SetTask(ITask task)

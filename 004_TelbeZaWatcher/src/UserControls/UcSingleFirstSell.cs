@@ -22,9 +22,7 @@ namespace TelbeZa.Watcher.UserControls
         public override string GetTypeString()
         {
             // Built only to read its type string.
-            MultiPriceFirstSellTask task = new MultiPriceFirstSellTask();
-
-            return task.TaskTypeString;
+            return new MultiPriceFirstSellTask().TaskTypeString;
         }
 
         /// <summary>
