@@ -12,9 +12,9 @@
  */
 #include <stddef.h>
 #include <stdint.h>
+#include <pthread.h>
 
 typedef struct _MonoDomain MonoDomain;
-typedef struct _MonoThread MonoThread;
 typedef struct _MonoImage MonoImage;
 typedef struct _MonoClass MonoClass;
 typedef struct _MonoMethod MonoMethod;
@@ -23,8 +23,10 @@ typedef struct _MonoObject MonoObject;
 extern MonoDomain *mono_domain_get(void);
 extern int32_t mono_domain_get_id(MonoDomain *domain);
 extern MonoDomain *mono_domain_get_by_id(int32_t domain_id);
-extern MonoThread *mono_thread_attach(MonoDomain *domain);
-extern void mono_thread_detach(MonoThread *thread);
+extern MonoDomain *mono_get_root_domain(void);
+extern int32_t mono_domain_set(MonoDomain *domain, int32_t force);
+extern void *mono_threads_attach_coop(MonoDomain *domain, void **dummy);
+extern void mono_threads_detach_coop(void *cookie, void **dummy);
 extern MonoImage *mono_image_loaded(const char *name);
 extern MonoClass *mono_class_from_name(MonoImage *image, const char *name_space, const char *name);
 extern MonoMethod *mono_class_get_method_from_name(MonoClass *klass, const char *name, int param_count);
@@ -42,25 +44,45 @@ int32_t window_domain(void)
     return mono_domain_get_id(mono_domain_get());
 }
 
-/* Sends msg to the window hwnd of that domain. Called only on the stand-ins' own threads. */
-void send_window_message(int32_t domain_id, void *hwnd, int32_t msg, intptr_t wparam, intptr_t lparam)
+struct window_message {
+    int32_t domain_id;
+    void *hwnd;
+    int32_t msg;
+    intptr_t wparam, lparam;
+};
+
+/* Delivers one message on a thread of its own, which joins the runtime in the root domain, so
+   that it may look the domain up, and ends after the message: the collector never scans a
+   waiting stand-in thread's stack, and Mono detaches the thread as it ends. */
+static void *deliver(void *arg)
 {
-    MonoDomain *domain = mono_domain_get_by_id(domain_id);
-    MonoThread *thread;
+    struct window_message *m = arg;
+    void *dummy;
+    void *cookie = mono_threads_attach_coop(mono_get_root_domain(), &dummy);
+    MonoDomain *domain = mono_domain_get_by_id(m->domain_id);
     MonoImage *image;
     MonoMethod *alive = NULL, *send = NULL;
     MonoObject *exc = NULL;
-    void *check[] = { &hwnd };
-    void *args[] = { &hwnd, &msg, &wparam, &lparam };
+    void *check[] = { &m->hwnd };
+    void *args[] = { &m->hwnd, &m->msg, &m->wparam, &m->lparam };
 
-    if (!domain)
-        return;
-    thread = mono_thread_attach(domain);
-    if ((image = mono_image_loaded("System.Windows.Forms")) != NULL) {
+    if (domain && mono_domain_set(domain, 0) && (image = mono_image_loaded("System.Windows.Forms")) != NULL) {
         alive = find(image, "Hwnd", "ObjectFromHandle", 1);
         send = find(image, "XplatUI", "SendMessage", 4);
     }
     if (alive && send && mono_runtime_invoke(alive, NULL, check, &exc) && !exc)
         mono_runtime_invoke(send, NULL, args, &exc);
-    mono_thread_detach(thread);
+    mono_threads_detach_coop(cookie, &dummy);
+    return arg;
+}
+
+/* Sends msg to the window hwnd of that domain and waits until it is handed over. Called only on
+   the stand-ins' own threads. */
+void send_window_message(int32_t domain_id, void *hwnd, int32_t msg, intptr_t wparam, intptr_t lparam)
+{
+    struct window_message m = { domain_id, hwnd, msg, wparam, lparam };
+    pthread_t thread;
+
+    if (pthread_create(&thread, NULL, deliver, &m) == 0)
+        pthread_join(thread, NULL);
 }
