@@ -85,10 +85,12 @@ namespace TelbeZa.TradeHelper
 
         #region actions
        
+        /// <summary>
+        /// Returns Fail when the order bridge refuses the order, that is when Buy1 returns 0 or less.
+        /// </summary>
         public TaskResult Buy(string stockCode, double price, int totalAmount)
         {
-            StockOrder.Buy1(stockCode, totalAmount, (float)price, 0, 0);
-            return TaskResult.Successful;
+            return StockOrder.Buy1(stockCode, totalAmount, (float)price, 0, 0) > 0 ? TaskResult.Successful : TaskResult.Fail;
         }
 
         public bool CheckChengjiao(string stock, DateTime startTime, int totalAmount, string operationDesc, double price)
@@ -106,10 +108,12 @@ namespace TelbeZa.TradeHelper
 
         }
 
+        /// <summary>
+        /// Returns Fail when the order bridge refuses the order, that is when Sell1 returns 0 or less.
+        /// </summary>
         public TaskResult Sell(string stockCode, double price, int totalAmount)
         {
-            StockOrder.Sell1(stockCode, totalAmount, (float)price, 0, 0);
-            return TaskResult.Successful;
+            return StockOrder.Sell1(stockCode, totalAmount, (float)price, 0, 0) > 0 ? TaskResult.Successful : TaskResult.Fail;
         }
 
         public void Start(IntPtr handle)

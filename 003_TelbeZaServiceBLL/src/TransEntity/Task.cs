@@ -492,12 +492,10 @@ namespace TelbeZa.ServiceBLL.TransEntity
 
             if (canBuyAmount >= 100)
             {
-                // The record is written as a success before Buy is called, so a logged success
-                // does not show that the order call returned.
-                WriteRecord(buyPrice, canBuyAmount, TaskTypeString + "-买入", true, "成功");
-
-                TradeHelperService.Instance.Buy(entity.StockCode, buyPrice, canBuyAmount);
-                return true;
+                // The record is written after Buy, with what the order bridge answered.
+                bool placed = TradeHelperService.Instance.Buy(entity.StockCode, buyPrice, canBuyAmount) == TaskResult.Successful;
+                WriteRecord(buyPrice, canBuyAmount, TaskTypeString + "-买入", placed, placed ? "成功" : "委托失败");
+                return placed;
             }
             else
             {
@@ -516,10 +514,9 @@ namespace TelbeZa.ServiceBLL.TransEntity
             stockAmount = GetBuyAmountByStockAmount(entity, stockAmount);
             if (stockAmount >= 100)
             {
-                WriteRecord(buyPrice, stockAmount, TaskTypeString + "-买入", true, "成功");
-
-                TradeHelperService.Instance.Buy(entity.StockCode, buyPrice, stockAmount);
-                return true;
+                bool placed = TradeHelperService.Instance.Buy(entity.StockCode, buyPrice, stockAmount) == TaskResult.Successful;
+                WriteRecord(buyPrice, stockAmount, TaskTypeString + "-买入", placed, placed ? "成功" : "委托失败");
+                return placed;
             }
             else
             {
@@ -585,11 +582,10 @@ namespace TelbeZa.ServiceBLL.TransEntity
             // Anything under one lot is refused and recorded as a failure, without an order.
             if (sellAmount >= 100)
             {
-                // For sells, the order is placed before the record. The buy paths record first,
-                // then order.
-                TradeHelperService.Instance.Sell(entity.StockCode, sellPrice, sellAmount);
-                WriteRecord(sellPrice, sellAmount, TaskTypeString + "-卖出", true, "成功");
-                return true;
+                // The order is placed before the record, which says what the order bridge answered.
+                bool placed = TradeHelperService.Instance.Sell(entity.StockCode, sellPrice, sellAmount) == TaskResult.Successful;
+                WriteRecord(sellPrice, sellAmount, TaskTypeString + "-卖出", placed, placed ? "成功" : "委托失败");
+                return placed;
             }
             else
             {
@@ -604,13 +600,12 @@ namespace TelbeZa.ServiceBLL.TransEntity
             LastTransPrice = entity.CurrentPrice;
 
             // This sells the entire position at the sell-policy price. There is no lot check, and
-            // the success record is written before the order.
+            // the record, written after the order, says what the order bridge answered.
             double buyPrice = GetSellPrice(entity);
             int canSellAmount = (int)TradeHelper.StockOrder.GetPosInfo(entity.StockCode, 1, 0);
 
-            WriteRecord(buyPrice, canSellAmount, TaskTypeString + "-强制卖出", true, "成功");
-
-            TradeHelperService.Instance.Sell(entity.StockCode, buyPrice, canSellAmount);
+            bool placed = TradeHelperService.Instance.Sell(entity.StockCode, buyPrice, canSellAmount) == TaskResult.Successful;
+            WriteRecord(buyPrice, canSellAmount, TaskTypeString + "-强制卖出", placed, placed ? "成功" : "委托失败");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using TelbeZa.Common;
 using TelbeZa.DataModel.Enities;
+using TelbeZa.DataModel.Enum;
 using TelbeZa.ServiceBLL.Interface;
 using TelbeZa.TradeHelper;
 using System.Runtime.CompilerServices;
@@ -186,8 +187,7 @@ namespace TelbeZa.Watcher.UserControls
 			{
 				quantity = Convert.ToInt32(accountInfo) / Convert.ToInt32(buyPrice * 100.0) * 100;
 			}
-			TradeHelperService.Instance.Buy(this.txtCode.Text, buyPrice, quantity);
-			MessageBoxX.ShowMessage("买入成功");
+			MessageBoxX.ShowMessage(TradeHelperService.Instance.Buy(this.txtCode.Text, buyPrice, quantity) == TaskResult.Successful ? "买入成功" : "买入失败");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -210,8 +210,7 @@ namespace TelbeZa.Watcher.UserControls
 				{
 					quantity = position;
 				}
-				TradeHelperService.Instance.Sell(_entity.StockCode, sellPrice, quantity);
-				MessageBoxX.ShowMessage("卖出成功");
+				MessageBoxX.ShowMessage(TradeHelperService.Instance.Sell(_entity.StockCode, sellPrice, quantity) == TaskResult.Successful ? "卖出成功" : "卖出失败");
 				return;
 			}
 			MessageBoxX.ShowMessage("股票数不得小于100股！");

@@ -133,6 +133,17 @@ namespace TelbeZa.Tests.Watcher
             calculator.InvokeHandler(new[] { new StockEnitity { StockCode = "600036", CurrentPrice = 11.00, ClosePrice = 10.00, BuyPrice1 = 11.00 } });
             Find<ButtonX>(calculator, "btnBuy").PerformClick();
             Assert.Single(TestEnv.Orders().Skip(before));
+
+            // At the limit down nobody buys: the first bid reads 0, the bridge refuses the sell and says so.
+            calculator.InvokeHandler(new[] { new StockEnitity { StockCode = "600036", CurrentPrice = 9.00, ClosePrice = 10.00, SellPrice1 = 9.00 } });
+            Find<ComboBoxEx>(calculator, "cmbSell").SelectedIndex = 0;
+            Find<DoubleInput>(calculator, "diSellAmount").Value = 400;
+            using (var dialogs = Dialogs.Answer(DialogResult.OK))
+            {
+                Find<ButtonX>(calculator, "btnSell").PerformClick();
+                Assert.Equal(new[] { "卖出失败" }, dialogs.Messages);
+            }
+            Assert.Equal("SELL,600036,400,0.000,REFUSED", TestEnv.Orders().Last());
         }
 
         /// <summary>Presses Ctrl+H on the test's X display and pumps messages until the main window is shown or hidden.</summary>

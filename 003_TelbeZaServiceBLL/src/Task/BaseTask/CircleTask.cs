@@ -772,11 +772,11 @@ namespace TelbeZa.ServiceBLL.Task.BaseTask
             // 卖出至少应该是100股
             if (amountInt >= 100)
             {
-                // The order is sent before the record is written. Returns true once the order has
-                // been handed to the trade helper.
-                TradeHelperService.Instance.Sell(entity.StockCode, price, amountInt);
-                WriteRecord(price, amountInt, TaskTypeString + "卖出", true, "成功");
-                return true;
+                // The order is sent before the record is written. Returns true once the order bridge
+                // has taken the order.
+                bool placed = TradeHelperService.Instance.Sell(entity.StockCode, price, amountInt) == TaskResult.Successful;
+                WriteRecord(price, amountInt, TaskTypeString + "卖出", placed, placed ? "成功" : "委托失败");
+                return placed;
             }
             else
             {
@@ -808,12 +808,10 @@ namespace TelbeZa.ServiceBLL.Task.BaseTask
             // refused.
             if (money >= 100 )
             {
-                // Unlike the sell path, the record is written before the order is sent. A failing
-                // Buy call therefore leaves a record saying it succeeded.
-                WriteRecord(price, (int)money, TaskTypeString + "买入", true,"成功");
-                 
-                TradeHelperService.Instance.Buy(entity.StockCode, price, (int)money);
-                return true;
+                // As on the sell path, the record says what the order bridge answered.
+                bool placed = TradeHelperService.Instance.Buy(entity.StockCode, price, (int)money) == TaskResult.Successful;
+                WriteRecord(price, (int)money, TaskTypeString + "买入", placed, placed ? "成功" : "委托失败");
+                return placed;
             }
             else
             {
