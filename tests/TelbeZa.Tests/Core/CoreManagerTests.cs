@@ -106,7 +106,9 @@ namespace TelbeZa.Tests.Core
                 + "1500,10.24,1600,10.23,1700,10.22,1800,10.21,1900,10.20,"
                 + "2500,10.25,2600,10.26,2700,10.27,2800,10.28,2900,10.29,2026-12-13,10:00:00,00";
             string reply = "var hq_str_sh600000=\"" + full + "\";\nvar hq_str_s_sh000001=\"上证指数,3100.50,15.20,0.49,100,200\";\n";
-            using (var listener = new TestListener(r => Encoding.GetEncoding("GB2312").GetBytes(reply)))
+            var fetching = new ManualResetEventSlim();
+            var answer = new ManualResetEventSlim(true);
+            using (var listener = new TestListener(r => { fetching.Set(); answer.Wait(5000); return Encoding.GetEncoding("GB2312").GetBytes(reply); }))
             {
                 var handler = new Handler { StockCodes = "600000,s_sh000001" };
                 RealStockMonitor.Instance.RegisterHandler(handler);
@@ -114,10 +116,21 @@ namespace TelbeZa.Tests.Core
                 {
                     Assert.True(handler.Got.Wait(10000));
                     Thread.Sleep(300);
+
+                    // Stopped while a fetch is under way, the monitor asks for nothing more.
+                    answer.Reset();
+                    fetching.Reset();
+                    Assert.True(fetching.Wait(5000));
+                    RealStockMonitor.Instance.Stop();
+                    int asked = listener.Requests.Count;
+                    answer.Set();
+                    Thread.Sleep(2500);
+                    Assert.Equal(asked, listener.Requests.Count);
                 }
                 finally
                 {
                     RealStockMonitor.Instance.RemoveHandler(handler);
+                    RealStockMonitor.Instance.Start();
                 }
                 Assert.Contains(listener.Requests, r => r.StartsWith("/list=") && r.Split('=', ',').Contains("sh600000") && r.Split('=', ',').Contains("s_sh000001"));
                 StockEnitity stock, index;

@@ -22,6 +22,9 @@ namespace TelbeZa.Common.Managers
         private List<IStockMonitorHandler> _handlers;
         private System.Timers.Timer _timer;
         private WebClient client;
+        // Set by Stop and cleared by Start, so a tick that is fetching when Stop comes does not
+        // restart the timer.
+        private bool _stopped;
 
         private RealStockMonitor()
         {
@@ -38,12 +41,20 @@ namespace TelbeZa.Common.Managers
 
         public void Stop()
         {
-            _timer.Stop();
+            lock (_timer)
+            {
+                _stopped = true;
+                _timer.Stop();
+            }
         }
 
         public void Start()
         {
-            _timer.Start();
+            lock (_timer)
+            {
+                _stopped = false;
+                _timer.Start();
+            }
         }
 
         private void _timer_Elapsed(object sender, ElapsedEventArgs e)
@@ -51,8 +62,8 @@ namespace TelbeZa.Common.Managers
             // Read outside the lock; a handler registered right after this check is picked up on
             // the next tick.
             if (_handlers.Count == 0) return;
-            // The timer is paused for the whole fetch and restarted in finally, so a slow request
-            // never overlaps the next tick on the shared WebClient.
+            // The timer is paused for the whole fetch and restarted in finally, unless Stop came
+            // meanwhile, so a slow request never overlaps the next tick on the shared WebClient.
             this._timer.Stop();
             try
             {
@@ -170,7 +181,10 @@ namespace TelbeZa.Common.Managers
             }
             finally
             {
-                _timer.Start();
+                lock (_timer)
+                {
+                    if (!_stopped) _timer.Start();
+                }
             }
         }
 
