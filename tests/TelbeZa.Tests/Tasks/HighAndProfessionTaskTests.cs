@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using TelbeZa.DataModel.Interfaces;
 using TelbeZa.ServiceBLL.Task.HighTask;
 using TelbeZa.ServiceBLL.Task.ProfessionTask;
@@ -57,6 +58,27 @@ namespace TelbeZa.Tests.Tasks
                 TopPrice31 = 15, TopPrice32 = 16, TransAmount1 = 100,
                 UpRange = 3, DownRange = 3, TransAmount = 100, TotalTransAmount = 300, ContinueTrans = 3
             }, "600713");
+        }
+
+        [Fact]
+        public void HighTask3BuysTheFullAmountAgainAfterTheBridgeRefusedItsBuy()
+        {
+            TaskJob.Add(new HighTask3
+            {
+                OriginalPrice = 10, BottomPrice = 9, TopPrice1 = 12, TopPrice21 = 13, TopPrice22 = 14,
+                TopPrice31 = 15, TopPrice32 = 16, TransAmount1 = 100,
+                UpRange = 3, DownRange = 3, TransAmount = 200000, TotalTransAmount = 200000, ContinueTrans = 3
+            }, "600718");
+
+            // Emulated quotes: the cash does not size the buys, and 200,000 shares cost more than the account holds.
+            int before = TestEnv.Orders().Length;
+            foreach (double price in new[] { 10.00, 9.60, 9.30 })
+            {
+                var quote = TaskJob.Quote("600718", price);
+                quote.IsEmulator = true;
+                TestEnv.Feed(quote);
+            }
+            Assert.Equal(new[] { "BUY,600718,200000,9.600,REFUSED", "BUY,600718,200000,9.300,REFUSED" }, TestEnv.Orders().Skip(before));
         }
 
         [Fact]

@@ -173,19 +173,20 @@ namespace TelbeZa.ServiceBLL.Task.HighTask
                 buyStockAmount = GetBuyAmountByStockAmount(entity, buyStockAmount);//计算买的数量
                 // The money-based buy is used only within the ContinueTrans limit and for 100
                 // shares or more; otherwise a direct buy is sent.
+                bool refused = false;
                 if (this.continueDownAmount < this.ContinueTrans && buyStockAmount >= 100)
                 {//买股票的数量不满100张都走低吸，避免找不到100股以上的报价
-                    this.CheckBuyTransByMoney(entity, buyStockAmount);
+                    refused = !this.CheckBuyTransByMoney(entity, buyStockAmount);
                 }
                 else
                 {
                     this.CheckBuyTrans(entity, buyStockAmount, true);
                 }
                 // Unlike the sell, the counters and centre move whether or not the buy went
-                // through.
+                // through; the net amount stays when the order bridge refused the buy.
                 this.continueDownAmount++;
                 this.continueUpAmount = 0;
-                this.stockTransAmount -= buyStockAmount;
+                if (!refused) this.stockTransAmount -= buyStockAmount;
                 ResultState = TaskResult.完成;//完成一次交易。
                 this.SetOriginalPrice(entity.CurrentPrice);
                 ResetTrans();//主要涉及的重置loss上下幅度

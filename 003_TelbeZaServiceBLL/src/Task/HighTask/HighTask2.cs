@@ -241,18 +241,20 @@ namespace TelbeZa.ServiceBLL.Task.HighTask
                 int buyStockAmount = this.TotalTransAmount + this.stockTransAmount;
                 if (buyStockAmount > _trans.TransAmount) buyStockAmount = (int)_trans.TransAmount;
                 buyStockAmount = GetBuyAmountByStockAmount(entity, buyStockAmount);//计算买入的股数量
+                bool refused = false;
                 if (this.continueDownAmount < this.ContinueTrans && buyStockAmount >= 100)
                 {//买股票数量不满100张都走低吸，避免找不到达到100股以上的报价
-                    this.CheckBuyTransByMoney(entity, buyStockAmount);
+                    refused = !this.CheckBuyTransByMoney(entity, buyStockAmount);
                 }
                 else
                 {
                     this.CheckBuyTrans(entity, buyStockAmount, true);
                 }
-                // Counters, net amount and centre move even if the buy order fails.
+                // Counters and centre move even if the buy order fails; the net amount stays when
+                // the order bridge refused the buy.
                 this.continueDownAmount++;
                 this.continueUpAmount = 0;
-                this.stockTransAmount -= buyStockAmount;
+                if (!refused) this.stockTransAmount -= buyStockAmount;
                 ResultState = TaskResult.完成;//完成一次交易。
                 this.SetOriginalPrice(entity.CurrentPrice);
                 ResetTrans();//主要涉及的重置loss上下幅度

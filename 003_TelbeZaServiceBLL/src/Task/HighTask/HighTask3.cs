@@ -324,9 +324,10 @@ namespace TelbeZa.ServiceBLL.Task.HighTask
                     if (ta > buyTrans.TransAmount)
                         ta = (int)buyTrans.TransAmount;
                     ta = GetBuyAmountByStockAmount(entity, ta);
+                    bool refused = false;
                     if (continueDownAmount < ContinueTrans && ta >= 100)
                     {
-                        CheckBuyTransByMoney(entity, ta);
+                        refused = !CheckBuyTransByMoney(entity, ta);
                     }
                     else
                     {
@@ -334,9 +335,9 @@ namespace TelbeZa.ServiceBLL.Task.HighTask
                     }
                     continueDownAmount++;
                     continueUpAmount = 0;
-                    // Subtracts the requested amount, not what was filled, and buys are not capped
-                    // by ContinueTrans.
-                    stockTransAmount -= ta;
+                    // Subtracts the requested amount, unless the order bridge refused the buy; buys
+                    // are not capped by ContinueTrans.
+                    if (!refused) stockTransAmount -= ta;
                     ResultState = TaskResult.Sell;
                     SetOriginalPrice(entity.CurrentPrice);
                 }

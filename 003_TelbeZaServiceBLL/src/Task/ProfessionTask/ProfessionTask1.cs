@@ -167,13 +167,14 @@ namespace TelbeZa.ServiceBLL.Task.ProfessionTask
                     buyAmount = GetBuyAmountByStockAmount(entity, buyAmount);
                     // With 100 shares or more and the run of consecutive buys under ContinueTrans,
                     // the buy goes by money; otherwise it goes through the share-count path.
+                    bool refused = false;
                     if (continueDownAmount < ContinueTrans && buyAmount >= 100)
-                        CheckBuyTransByMoney(entity, buyAmount);
+                        refused = !CheckBuyTransByMoney(entity, buyAmount);
                     else
                         CheckBuyTrans(entity, buyAmount, true);
                     continueDownAmount++;
                     continueUpAmount = 0;
-                    stockTransAmount -= buyAmount;
+                    if (!refused) stockTransAmount -= buyAmount;
                     ResultState = TaskResult.StockTrans;
                     this.lastState = TaskResult.StockTrans;
                     SetOriginalPrice(entity.CurrentPrice);
@@ -437,14 +438,16 @@ namespace TelbeZa.ServiceBLL.Task.ProfessionTask
                     if (buyAmount > buyTrans.TransAmount)
                         buyAmount = (int)buyTrans.TransAmount;
                     buyAmount = GetBuyAmountByStockAmount(entity, buyAmount);
+                    bool refused = false;
                     if (continueDownAmount < ContinueTrans && buyAmount >= 100)
-                        CheckBuyTransByMoney(entity, buyAmount);
+                        refused = !CheckBuyTransByMoney(entity, buyAmount);
                     else
                         CheckBuyTrans(entity, buyAmount, true);
-                    // The counters are updated even if the buy order was not placed.
+                    // The counters are updated even if the buy order was not placed; the net
+                    // amount stays when the order bridge refused the buy.
                     continueDownAmount++;
                     continueUpAmount = 0;
-                    stockTransAmount -= buyAmount;
+                    if (!refused) stockTransAmount -= buyAmount;
                     ResultState = TaskResult.StockTrans;
                     lastState = TaskResult.StockTrans;
                     SetOriginalPrice(entity.CurrentPrice);

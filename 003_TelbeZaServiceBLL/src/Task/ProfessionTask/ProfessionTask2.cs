@@ -182,9 +182,10 @@ namespace TelbeZa.ServiceBLL.Task.ProfessionTask
                     // Buying by money is used only while the run of consecutive buys is below
                     // ContinueTrans and at least 100 shares are wanted; otherwise CheckBuyTrans is
                     // called with the final argument true.
+                    bool refused = false;
                     if (continueDownAmount < ContinueTrans && canAmount >= 100)
                     {
-                        CheckBuyTransByMoney(entity, canAmount);
+                        refused = !CheckBuyTransByMoney(entity, canAmount);
                     }
                     else
                     {
@@ -194,7 +195,8 @@ namespace TelbeZa.ServiceBLL.Task.ProfessionTask
                     // eventually leave the money-based path.
                     continueDownAmount++;
                     continueUpAmount = 0;
-                    stockTransAmount -= canAmount;
+                    // The net amount stays when the order bridge refused the buy.
+                    if (!refused) stockTransAmount -= canAmount;
                     ResultState = TaskResult.LowBuy;
                     lastState = TaskResult.LowBuy;
                     // The fill price becomes the new base for the sell and buy tiers.
@@ -595,9 +597,10 @@ namespace TelbeZa.ServiceBLL.Task.ProfessionTask
                     if (canAmount > tran.TransAmount)
                         canAmount = (int)tran.TransAmount;
                     canAmount = GetBuyAmountByStockAmount(entity, canAmount);
+                    bool refused = false;
                     if (continueDownAmount < ContinueTrans && canAmount >= 100)
                     {
-                        CheckBuyTransByMoney(entity, canAmount);
+                        refused = !CheckBuyTransByMoney(entity, canAmount);
                     }
                     else
                     {
@@ -605,7 +608,8 @@ namespace TelbeZa.ServiceBLL.Task.ProfessionTask
                     }
                     continueDownAmount++;
                     continueUpAmount = 0;
-                    stockTransAmount -= canAmount;
+                    // The net amount stays when the order bridge refused the buy.
+                    if (!refused) stockTransAmount -= canAmount;
                     ResultState = TaskResult.LowBuy;
                     lastState = TaskResult.LowBuy;
                     SetOriginalPrice( entity.CurrentPrice);
