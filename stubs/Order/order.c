@@ -5,7 +5,7 @@
  *
  * One account is kept in memory: starting cash 1,000,000 (or ORDER_STUB_CASH).
  * Buy1/Sell1 fill at once at the given price when cash or the held quantity
- * allows; each order is appended to the log file ORDER_STUB_LOG (default
+ * allows and return 1, else they refuse the order and return 0; each order is appended to the log file ORDER_STUB_LOG (default
  * "Order.log") as BUY|SELL,<code>,<vol>,<price>,FILLED|REFUSED.
  * Strings are UTF-16 (CharSet.Unicode); the returned string is malloc'ed.
  *
