@@ -5,8 +5,9 @@
  *
  * One account is kept in memory: starting cash 1,000,000 (or ORDER_STUB_CASH).
  * Buy1/Sell1 fill at once at the given price when cash or the held quantity
- * allows and return 1, else they refuse the order and return 0; each order is appended to the log file ORDER_STUB_LOG (default
- * "Order.log") as BUY|SELL,<code>,<vol>,<price>,FILLED|REFUSED.
+ * allows and return 1, else they refuse the order and return 0; each order is
+ * appended to the log file ORDER_STUB_LOG (default "Order.log") as
+ * BUY|SELL,<code>,<vol>,<price>,FILLED|REFUSED.
  * Strings are UTF-16 (CharSet.Unicode); the returned string is malloc'ed.
  *
  * From InitReceiveQuote on, a thread of its own sends the account message to
